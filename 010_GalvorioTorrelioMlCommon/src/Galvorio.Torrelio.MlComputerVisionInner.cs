@@ -1,0 +1,18 @@
+internal delegate void _JniMarshal_PPF_V(nint jnienv, nint klass, float p0);
+internal delegate nint _JniMarshal_PPIIIIIZZZ_L(nint jnienv, nint klass, int p0, int p1, int p2, int p3, int p4, bool p5, bool p6, bool p7);
+internal delegate bool _JniMarshal_PPILLI_Z(nint jnienv, nint klass, int p0, nint p1, nint p2, int p3);
+internal delegate nint _JniMarshal_PPI_L(nint jnienv, nint klass, int p0);
+internal delegate void _JniMarshal_PPI_V(nint jnienv, nint klass, int p0);
+internal delegate void _JniMarshal_PPJ_V(nint jnienv, nint klass, long p0);
+internal delegate nint _JniMarshal_PPLIIIII_L(nint jnienv, nint klass, nint p0, int p1, int p2, int p3, int p4, int p5);
+internal delegate nint _JniMarshal_PPLII_L(nint jnienv, nint klass, nint p0, int p1, int p2);
+internal delegate void _JniMarshal_PPLI_V(nint jnienv, nint klass, nint p0, int p1);
+internal delegate nint _JniMarshal_PPLLL_L(nint jnienv, nint klass, nint p0, nint p1, nint p2);
+internal delegate int _JniMarshal_PPLL_I(nint jnienv, nint klass, nint p0, nint p1);
+internal delegate nint _JniMarshal_PPL_L(nint jnienv, nint klass, nint p0);
+internal delegate void _JniMarshal_PPL_V(nint jnienv, nint klass, nint p0);
+internal delegate bool _JniMarshal_PPL_Z(nint jnienv, nint klass, nint p0);
+internal delegate float _JniMarshal_PP_F(nint jnienv, nint klass);
+internal delegate int _JniMarshal_PP_I(nint jnienv, nint klass);
+internal delegate long _JniMarshal_PP_J(nint jnienv, nint klass);
+internal delegate nint _JniMarshal_PP_L(nint jnienv, nint klass);

@@ -1,0 +1,14 @@
+using Microsoft.AspNetCore.Components;
+using Microsoft.JSInterop;
+using BootstrapBlazor.Components;
+using punch.ClassLib;
+
+namespace punch.Razor.Pages.M.PlanFinish
+{
+    public partial class PlanFinish:ComponentBase
+    {
+
+
+
+    }
+}

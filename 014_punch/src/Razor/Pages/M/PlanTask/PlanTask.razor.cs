@@ -1,0 +1,18 @@
+using Microsoft.AspNetCore.Components;
+using Microsoft.JSInterop;
+using BootstrapBlazor.Components;
+using punch.ClassLib;
+
+namespace punch.Razor.Pages.M.PlanTask
+{
+    public partial class PlanTask : ComponentBase
+    {
+       
+
+
+
+
+    }
+
+
+}
