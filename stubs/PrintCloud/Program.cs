@@ -4,6 +4,7 @@
 // the printers and orders it is sent are kept in memory, and each printed order is appended
 // (one JSON line: orderId, sn, kind, content, copies, time) to the file PRINTCLOUD_LABELS.
 // It prints every order when it arrives, so nothing waits in a printer's queue.
+using Newtonsoft.Json;
 using YKPrintService.Util;
 using YKPrintService.VO;
 
@@ -36,7 +37,8 @@ public static class PrintCloud
                     r = req == null || req.User != user || req.Sign != HashSignUtil.sign(user + key + req.Timestamp)
                         ? 拒绝(-1, "签名错误") : 处理(req);
                 r.ServerExecutedTime = (long)(DateTime.Now - t0).TotalMilliseconds;
-                return Results.Content(JsonHelper.Object2Json(r), "application/json");
+                // a refusal carries no data field, so PrintService reads the default of its data type
+                return Results.Content(JsonConvert.SerializeObject(r, new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore }), "application/json");
             });
 
         // print, printLabel, pos, controlBox and playVoice each leave an order for the printer
