@@ -78,6 +78,12 @@ public class GlobalData
 
     public readonly 代码 h;
 
+    /// <summary>
+    /// The server's cache (PUNCH_REDIS), connected on first use.
+    /// </summary>
+    readonly Lazy<StackExchange.Redis.ConnectionMultiplexer> redis = new(() => StackExchange.Redis.ConnectionMultiplexer.Connect((Environment.GetEnvironmentVariable("PUNCH_REDIS") ?? "localhost") + ",abortConnect=false"));
+    public StackExchange.Redis.IDatabase redisdb => redis.Value.GetDatabase();
+
     public readonly System.Text.Json.JsonSerializerOptions jo;
 
     /// <summary>
@@ -185,7 +191,7 @@ public class GlobalData
             if (ex.InnerException != null) msg += "/" + ex.InnerException.Message;
 
             var d = new { Method = ss.ToArray(), Line = line, File = file, Msg = msg, t = DateTime.Now };
-            var url = new Uri("https://errorlog.example/api/workwx/errorlog");
+            var url = new Uri((Environment.GetEnvironmentVariable("PUNCH_ERRORLOG") ?? "https://errorlog.example") + "/api/workwx/errorlog");
             {
                 // A new client is created per report and disposed once the POST completes.
                 using var wc = new HttpClient();

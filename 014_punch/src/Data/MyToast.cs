@@ -1,5 +1,4 @@
 using BootstrapBlazor.Components;
-using dalvinix;
 
 namespace punch.Data
 {

@@ -6,7 +6,6 @@ using Microsoft.JSInterop;
 using Newtonsoft.Json;
 using punch.ClassLib;
 using punch.Data;
-using punch.Razor.Component;
 using punch.Razor.Shared;
 using System;
 using System.Collections.Concurrent;
@@ -18,7 +17,7 @@ using System.Net.Http.Headers;
 using System.Net.Http.Json;
 using System.Text.Json;
 using System.Threading.Tasks;
-using YKPrintServiceCore;
+using YKPrintService.Service;
 
 namespace punch.Data
 {
@@ -57,7 +56,7 @@ namespace punch.Data
 
         private float _progress = 0;
         public string path { get; set; } = "";
-        public grClient(IServiceProvider service,GlobalData gdata, ILocalStorageService localStorage,hyData.myInfo me, IJSRuntime js, MyToast toast)
+        public grClient(IServiceProvider service,GlobalData gdata, ILocalStorageService localStorage,punch.Data.myInfo me, IJSRuntime js, MyToast toast)
         {
             client = service.GetService(typeof(HttpClient)) as HttpClient;
             this.gdata= gdata;
@@ -114,11 +113,15 @@ namespace punch.Data
             me.loading = false;
             return default;
         }
+        /// <summary>
+        /// putAsync, waited for. It runs off the caller's context, so the wait never holds up the
+        /// reply it waits for.
+        /// </summary>
         public T put<T>(string method, object? data = null)
         {
-            return default;
+            return Task.Run(() => putAsync<T>(method, data).AsTask()).GetAwaiter().GetResult();
         }
-        public hyData.myInfo me
+        public punch.Data.myInfo me
         {
             get; set;
         }
@@ -126,7 +129,7 @@ namespace punch.Data
         {
             if (localStorage.ContainKey("cloudprinter"))
             {
-                me.CloudPrinters =localStorage.GetItem<hyData.XPrinterModel[]>("cloudprinter");
+                me.CloudPrinters =localStorage.GetItem<XPrinterModel[]>("cloudprinter");
             }
         }
         public async Task<bool> getappuser()

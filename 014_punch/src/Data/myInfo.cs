@@ -20,6 +20,9 @@ namespace punch.Data
         [JsonIgnore]
         public Action<string> render { get; set; } = null;
         public bool IsWeb { get; set; }
+        public bool IsMaui { get; set; }
+        public string 应用 { get; set; } = "";
+        public bool fromlogin { get; set; }
         public string Domain { get; set; } = "";
         public string Migration { get; set; } = "";
         public bool TORRELIO { get; set; }

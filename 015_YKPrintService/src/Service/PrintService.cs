@@ -12,9 +12,9 @@ namespace YKPrintService.Service
     public class PrintService
     {
         /// <summary>
-        /// Every endpoint URL is built on this host.
+        /// Every endpoint URL is built on this host (setting PUNCH_PRINT_URL).
         /// </summary>
-        private static readonly string BASE_URL = "https://open.xpyun.net";
+        private static string BASE_URL => Environment.GetEnvironmentVariable("PUNCH_PRINT_URL") ?? "https://open.xpyun.net";
 
         //添加打印机
         public ObjectRestResponse<PrinterResult> addPrinters(AddPrinterRequest restRequest)

@@ -1,4 +1,3 @@
-using hyClass;
 using hyData;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Web;
@@ -182,7 +181,7 @@ namespace punch.Razor.Pages
                             }
                             if (await g.localStorage.ContainKeyAsync("cloudprinter") == true)
                             {
-                                g.me.CloudPrinters = await g.localStorage.GetItemAsync<hyData.XPrinterModel[]>("cloudprinter");
+                                g.me.CloudPrinters = await g.localStorage.GetItemAsync<XPrinterModel[]>("cloudprinter");
                             }
                             // A guest gets fixed demo names. Rendering relies on the render
                             // delegate set in OnInitializedAsync, which runs before the first
@@ -197,7 +196,7 @@ namespace punch.Razor.Pages
                             {
                                 if (await g.localStorage.ContainKeyAsync("punchinfo") == true)
                                 {
-                                    var c = await g.localStorage.GetItemAsync<hyData.myInfo>("punchinfo");
+                                    var c = await g.localStorage.GetItemAsync<punch.Data.myInfo>("punchinfo");
                                     // The saved profile is used only if it belongs to the company
                                     // in the route. Otherwise the login page gets the route value.
                                     if (c.CorpId == corp)
@@ -239,7 +238,7 @@ namespace punch.Razor.Pages
                         }
                         else
                         {
-                            var c = await g.localStorage.GetItemAsync<hyData.myInfo>("u");
+                            var c = await g.localStorage.GetItemAsync<punch.Data.myInfo>("u");
                             g.me.NickName = c.NickName;
                             g.me.CorpName = c.CorpName;
                             g.me.CorpId = c.CorpId;

@@ -3,7 +3,6 @@ using Microsoft.AspNetCore.Components;
 using BootstrapBlazor.Components;
 using Microsoft.JSInterop;
 using System.Threading.Tasks;
-using hyClass;
 using punch.Data;
 using System.Text.Json;
 using Newtonsoft.Json;

@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using punch.Data;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
-using hyClass;
 using System.Net.Http.Json;
 
 namespace punch.Razor.Pages

@@ -1,9 +1,8 @@
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Web;
 using punch.Data;
-using System.Ext;
+using static System.Ext;
 using punch.ClassLib;
-using hyColl;
 
 namespace punch.Razor.Shared
 {

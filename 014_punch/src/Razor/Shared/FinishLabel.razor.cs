@@ -15,7 +15,7 @@ using punch.Data;
 
 namespace punch.Razor.Shared
 {
-    public class FinishLabel : ComponentBase
+    public partial class FinishLabel : ComponentBase
     {
         [Parameter]
         public FinishModel finish { get; set; }

@@ -3,7 +3,6 @@ using Microsoft.AspNetCore.Components.Web;
 using Newtonsoft.Json.Linq;
 using punch.ClassLib;
 using punch.Data;
-using punch.Razor.Shared.src;
 using System.Text.Encodings.Web;
 
 namespace punch.Razor.Shared;

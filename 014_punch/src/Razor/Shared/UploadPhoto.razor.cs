@@ -2,7 +2,6 @@ using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Web;
 using punch.ClassLib;
 using punch.Data;
-using punch.Razor.Shared.src;
 using System.Text.Encodings.Web;
 
 namespace punch.Razor.Shared;

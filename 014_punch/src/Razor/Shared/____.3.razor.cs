@@ -1,13 +1,9 @@
 using Microsoft.AspNetCore.Components;
 using Microsoft.JSInterop;
 using System;
-using AntDesign.TableModels;
 using punch.Data;
-using RestSharp;
-using System.Ext;
-using elvivel;
+using static System.Ext;
 using LColor = System.Drawing.Color;
-using hyPrinter;
 using punch.ClassLib;
 
 namespace punch.Razor.Shared

@@ -5,12 +5,9 @@ using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Web;
 using Microsoft.JSInterop;
 using System.Collections.Generic;
-using System.Ext;
+using static System.Ext;
 using punch.Data;
 using hyData;
-using punch.Data.sqlite;
-using hyColl;
-using hyClass.calc;
 using punch.ClassLib;
 
 namespace punch.Razor.Shared

@@ -5,10 +5,9 @@ using BootstrapBlazor.Components;
 using Microsoft.JSInterop;
 using System.Threading.Tasks;
 using System.Net.Http.Json;
-using hyClass;
 using punch.Data;
 using Newtonsoft.Json;
-using System.Ext;
+using static System.Ext;
 namespace punch.Razor.Pages.Account
 {
     /// <summary>
@@ -205,7 +204,7 @@ namespace punch.Razor.Pages.Account
                 try
                 {
 
-                    wc.BaseAddress = new Uri("https://workwx.corp.example");
+                    wc.BaseAddress = new Uri(Environment.GetEnvironmentVariable("PUNCH_WORKWX") ?? "https://workwx.corp.example");
                     // The corp parameter is put straight into the query string to pick the
                     // company.
                     var re = await wc.GetFromJsonAsync<hyData.公司名称>("api/workwx/getcorp?app=punch&corpid=" + corp);
@@ -228,7 +227,7 @@ namespace punch.Razor.Pages.Account
         /// <summary>
         /// Shortcut to the shared user state; reads and writes go to g.me.
         /// </summary>
-        private hyData.myInfo me { get { return g.me; } }
+        private punch.Data.myInfo me { get { return g.me; } }
         hyData.UserInfoModel user { get; set; } = new hyData.UserInfoModel
         {
             手机号 = "",
@@ -254,7 +253,7 @@ namespace punch.Razor.Pages.Account
                     // The whole user state is saved only when "remember me" is ticked, after name
                     // and role have been filled in.
                     if (g.me.记住我)
-                        await g.localStorage.SetItemAsync<hyData.myInfo>("punchinfo", g.me);
+                        await g.localStorage.SetItemAsync<punch.Data.myInfo>("punchinfo", g.me);
                     // Desktop users are switched to IndexPC through the render callback; phone
                     // users stay where they are.
                     if (g.me.Idiom != "Phone")

@@ -208,14 +208,14 @@ public class LibSet : ComponentBase
             X = 0
         };
         // The dialog edits only the Library field.
-        var editorItems = EditorItem<LibraryModel>.GenerateEditorItems().Where(p => p.GetFieldName() == "Library").ToArray();
+        var editorItems = Utility.GenerateEditorItems<LibraryModel>().Where(p => p.GetFieldName() == "Library").ToArray();
         var option = new EditDialogOption<LibraryModel>()
         {
             Title = "添加对话框",
             Model = editting!,
             Items = editorItems,
             OnCloseAsync = async () => { await filldata(); await InvokeAsync(StateHasChanged); },
-            OnSaveAsync = async (context) =>
+            OnEditAsync = async (context) =>
             {
                 if (!string.IsNullOrEmpty(editting.Library))
                 {

@@ -125,7 +125,7 @@ namespace punch.Razor.Pages.CodeConfig
             editting = new XPrinterModel();
             editting.sn = qrstring;
             // The "statues" field is left out of the editor, so users cannot set it when adding.
-            var items = EditorItem<XPrinterModel>.GenerateEditorItems().Where(p => p.GetFieldName() != "statues").ToArray();
+            var items = Utility.GenerateEditorItems<XPrinterModel>().Where(p => p.GetFieldName() != "statues").ToArray();
             var editOption = new EditDialogOption<XPrinterModel>()
             {
                 Title = "添加对话框",
@@ -139,7 +139,7 @@ namespace punch.Razor.Pages.CodeConfig
                     g.gdata.haspopup = false;
                     await InvokeAsync(StateHasChanged);
                 },
-                OnSaveAsync = async (context) =>
+                OnEditAsync = async (context) =>
                 {
                     var result = false;
                     try

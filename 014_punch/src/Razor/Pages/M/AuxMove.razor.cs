@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using punch.Data;
 using punch.ClassLib;
 using static punch.Data.grClient;
-using static punch.Data.uxServer;
 using System.Timers;
 namespace punch.Razor.Pages.M;
 public partial class AuxMove : ComponentBase {

@@ -13,7 +13,7 @@ using Newtonsoft.Json;
 
 using punch.ClassLib;
 using punch.Data;
-using punch.Razor.Shares;
+using punch.Razor.Shared;
 
 using System;
 using System.Collections.Generic;
@@ -148,7 +148,7 @@ public class CoilInput : ComponentBase
                         // name. The Chinese-named properties appear under their own names.
                         string[] hiden = new string[] { "原材信息编号",  "FinishTime","PartName", "CustomerId", "CarKind", "TaskId", "PartName", "Grade", "Thick", "Width", "Length", "Contract", "Standard", "Product", "InTime", "钢卷号" };
 
-                        blocks = EditorItem<BomCoil>.GenerateEditorItems().Where(p => !hiden.Contains(p.Text)).ToArray();
+                        blocks = Utility.GenerateEditorItems<BomCoil>().Where(p => !hiden.Contains(p.Text)).ToArray();
                         foreach (IEditorItem item in blocks)
                         {
                             // ProcPartId becomes a searchable dropdown. It lists only parts from
@@ -177,7 +177,7 @@ public class CoilInput : ComponentBase
                                 g.gdata.haspopup = false;
                                 return Task.CompletedTask;
                             },
-                            OnSaveAsync = (context) =>
+                            OnEditAsync = (context) =>
                             {
                                 // PackNo and ProcPartId are both required. Without them nothing is
                                 // sent to the server.
@@ -235,7 +235,7 @@ public class CoilInput : ComponentBase
                         if (selected != null && !string.IsNullOrEmpty(selected.PackNo))
                         {
                             string[] hiden = new string[] { "原材信息编号", "FinishTime", "PartName", "CustomerId", "CarKind", "TaskId", "PartName", "Grade", "Thick", "Width", "Length", "Contract", "Standard", "Product", "InTime", "钢卷号" };
-                            blocks = EditorItem<BomCoil>.GenerateEditorItems().Where(p => !hiden.Contains(p.Text)).ToArray();
+                            blocks = Utility.GenerateEditorItems<BomCoil>().Where(p => !hiden.Contains(p.Text)).ToArray();
                             foreach (IEditorItem item in blocks)
                             {
                                 switch (item.GetFieldName())
@@ -271,7 +271,7 @@ public class CoilInput : ComponentBase
                                     g.gdata.haspopup = false;
                                     return Task.CompletedTask;
                                 },
-                                OnSaveAsync = (context) =>
+                                OnEditAsync = (context) =>
                                 {
                                     int n = 0;
                                     if (!string.IsNullOrEmpty(selected.PackNo) && !string.IsNullOrEmpty(selected.ProcPartId))

@@ -4,7 +4,7 @@ using Microsoft.AspNetCore.Components.Web.Virtualization;
 using Microsoft.JSInterop;
 using punch.Data;
 using punch.ClassLib;
-using System.Ext;
+using static System.Ext;
 namespace punch.Razor.Pages.M;
 
 public partial class DeliveryPre : ComponentBase

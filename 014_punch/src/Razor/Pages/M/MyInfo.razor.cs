@@ -271,7 +271,7 @@ namespace punch.Razor.Pages.M
             {
                 g.gdata.haspopup = true;
                 var hiden = new string[] { "入库单", "时间", "部件", "状态", "含税单价", "金额", "重量" };
-                var allitems = EditorItem<RegcorpModel>.GenerateEditorItems().Where(p => !hiden.Contains(p.Text)).ToArray();
+                var allitems = Utility.GenerateEditorItems<RegcorpModel>().Where(p => !hiden.Contains(p.Text)).ToArray();
                 foreach (var item in allitems)
                 {
                     var tempstring = item.GetFieldName();
@@ -291,7 +291,7 @@ namespace punch.Razor.Pages.M
                         refreshme();
                         return Task.CompletedTask;
                     },
-                    OnSaveAsync = econtext =>
+                    OnEditAsync = econtext =>
                     {
                         int result = 0;
                         // The code must not already be in corplist. The exception is raised inside

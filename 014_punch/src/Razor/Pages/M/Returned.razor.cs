@@ -10,7 +10,7 @@ using System.Linq.Expressions;
 using System.Threading.Tasks;
 namespace punch.Razor.Pages.M
 {
-    public class Returned : ComponentBase
+    public partial class Returned : ComponentBase
     {
         [Inject]
         grClient g { get; set; }

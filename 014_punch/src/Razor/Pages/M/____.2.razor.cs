@@ -1,8 +1,8 @@
 using punch.ClassLib;
 using punch.Data;
 using System;
-using System.Ext;
-
+using static System.Ext;
+using Microsoft.JSInterop;
 using System.Linq;
 using System.Threading.Tasks;
 

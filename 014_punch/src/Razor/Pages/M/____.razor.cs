@@ -1,12 +1,11 @@
-using valsaLio;
-using evdeNex;
+using BootstrapBlazor.Components;
+using Microsoft.JSInterop;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Forms;
 using Microsoft.AspNetCore.SignalR.Client;
 using Newtonsoft.Json;
 using punch.ClassLib;
 using punch.Data;
-using static valsaLio.fun;
 
 namespace punch.Razor.Pages.M
 {

@@ -6,10 +6,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using punch.Data;
-using hyColl;
-using System.Ext;
-using hyData;
-using punch.Data.sqlite;
+using static System.Ext;
+using punch.ClassLib;
 
 namespace punch.Razor.Pages.M
 {

@@ -64,24 +64,24 @@ namespace punch.Razor.Pages.Plan
                 case "material":
                     info = b =>
                     {
-                        b.OpenComponent(0, typeof(PlanOrderMaterial));
-                        b.AddAttribute(0, nameof(PlanOrderMaterial.partid), partid);                        
+                        b.OpenComponent(0, typeof(计划.库存订单原料));
+                        b.AddAttribute(0, nameof(计划.库存订单原料.partid), partid);                        
                         b.CloseComponent();
                     };
                     break;
                 case "stocks":
                     info = b =>
                     {
-                        b.OpenComponent(0, typeof(PlanOrderStocks));
-                        b.AddAttribute(0, nameof(PlanOrderStocks.partid), partid);
+                        b.OpenComponent(0, typeof(计划.库存订单库存));
+                        b.AddAttribute(0, nameof(计划.库存订单库存.partid), partid);
                         b.CloseComponent();
                     };
                     break;
                 case "viztasks":
                     info = b =>
                     {
-                        b.OpenComponent(0, typeof(PlanOrderVizTasks));
-                        b.AddAttribute(0, nameof(PlanOrderVizTasks.partid), partid);
+                        b.OpenComponent(0, typeof(原料.采购测算图示));
+                        b.AddAttribute(0, nameof(原料.采购测算图示.partid), partid);
                         b.CloseComponent();
                     };
                     break;

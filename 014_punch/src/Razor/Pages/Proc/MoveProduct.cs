@@ -371,7 +371,7 @@ namespace punch.Razor.Pages.Proc
                 // The shared quantity model is reset on every drop, so a value from an earlier
                 // dialog never carries over.
                 dragmodel.移动数量 = 0;
-                var editorItems = EditorItem<dragquantity>.GenerateEditorItems();
+                var editorItems = Utility.GenerateEditorItems<dragquantity>();
                 EditDialogOption<dragquantity> dialog1 = new EditDialogOption<dragquantity>
                 {
                     Title = $"{g.server.parts[dragid.ProcPartId].ProductKind} {dragid.LineKind} - {g.server.parts[dragid.ProcPartId].LibraryName}",
@@ -381,7 +381,7 @@ namespace punch.Razor.Pages.Proc
                     {
                         await InvokeAsync(StateHasChanged);
                     },
-                    OnSaveAsync = context =>
+                    OnEditAsync = context =>
                     {
                         // Returning false keeps the edit dialog open. A zero or negative quantity
                         // is never sent to the server.
@@ -417,7 +417,7 @@ namespace punch.Razor.Pages.Proc
             if (from == "部件" && dragid != null && box != "退货库")
             {
                 dragmodel.移动数量 = 0;
-                var editorItems = EditorItem<dragquantity>.GenerateEditorItems();
+                var editorItems = Utility.GenerateEditorItems<dragquantity>();
                 EditDialogOption<dragquantity> dialog1 = new EditDialogOption<dragquantity>
                 {
                     Title = $"{g.server.parts[dragid.ProcPartId].ProductKind} {dragid.LineKind} - {box}",
@@ -427,7 +427,7 @@ namespace punch.Razor.Pages.Proc
                     {
                         await InvokeAsync(StateHasChanged);
                     },
-                    OnSaveAsync = context =>
+                    OnEditAsync = context =>
                     {
                         if (dragmodel.移动数量 <= 0) return Task.FromResult(false);
                         dragid.Quantity = dragmodel.移动数量;
@@ -459,7 +459,7 @@ namespace punch.Razor.Pages.Proc
             if (from == "其他库" && dragid != null && box.LineKind != dragid.LineKind)
             {
                 dragmodel.移动数量 = 0;
-                var editorItems = EditorItem<dragquantity>.GenerateEditorItems();
+                var editorItems = Utility.GenerateEditorItems<dragquantity>();
                 EditDialogOption<dragquantity> dialog1 = new EditDialogOption<dragquantity>
                 {
                     Title = $"{g.server.parts[dragid.ProcPartId].ProductKind} {dragid.LineKind} - {box.LineKind} {box.DeliveryId}",
@@ -469,7 +469,7 @@ namespace punch.Razor.Pages.Proc
                     {
                         await InvokeAsync(StateHasChanged);
                     },
-                    OnSaveAsync = context =>
+                    OnEditAsync = context =>
                     {
                         if (dragmodel.移动数量 <= 0) return Task.FromResult(false);
                         dragid.Quantity = dragmodel.移动数量;

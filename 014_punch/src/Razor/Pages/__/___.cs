@@ -52,9 +52,9 @@ namespace punch.Razor.Pages.设置
 
                 // Virtualize renders only the cards in or near view. Items must stay non-null for
                 // it.
-                main.OpenComponent<Virtualize<hyData.myInfo>>(24);
+                main.OpenComponent<Virtualize<punch.Data.myInfo>>(24);
                 main.AddAttribute(25, "Items", corplist);
-                main.AddAttribute(26, "ChildContent", (RenderFragment<hyData.myInfo>)(m => item =>
+                main.AddAttribute(26, "ChildContent", (RenderFragment<punch.Data.myInfo>)(m => item =>
                 {
                     item.OpenElement(27, "div");
                     item.AddAttribute(28, "class", "col-3 p-1");
@@ -157,7 +157,7 @@ namespace punch.Razor.Pages.设置
             }
         }
 
-        async Task delcorp(hyData.myInfo me)
+        async Task delcorp(punch.Data.myInfo me)
         {
             try
             {
@@ -189,7 +189,7 @@ namespace punch.Razor.Pages.设置
         /// This starts as an empty array rather than null, so Virtualize has Items to render before
         /// fillcorp completes.
         /// </summary>
-        hyData.myInfo[] corplist = new hyData.myInfo[] { };
+        punch.Data.myInfo[] corplist = new punch.Data.myInfo[] { };
         protected override async Task OnInitializedAsync()
         {
             await base.OnInitializedAsync();
@@ -206,7 +206,7 @@ namespace punch.Razor.Pages.设置
         {
             // The server returns the full list with current migration levels, and it replaces the
             // local array. Every card then re-renders from the new data.
-            var r = await g.putAsync<hyData.myInfo[]>("更新数据库", corplist);
+            var r = await g.putAsync<punch.Data.myInfo[]>("更新数据库", corplist);
             corplist = r;
             // Switching to the renderer's context lets the refreshed list show even when the
             // awaited call resumes on another thread.
@@ -216,7 +216,7 @@ namespace punch.Razor.Pages.设置
 
         async Task fillcorp()
         {
-            var r = await g.putAsync<hyData.myInfo[]>("公司列表", null);
+            var r = await g.putAsync<punch.Data.myInfo[]>("公司列表", null);
             corplist = r;
             await InvokeAsync(StateHasChanged);
 

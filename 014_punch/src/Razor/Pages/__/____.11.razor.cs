@@ -1,5 +1,4 @@
 using BootstrapBlazor.Components;
-using hy;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.AspNetCore.Components.Web;

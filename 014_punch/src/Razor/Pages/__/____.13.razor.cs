@@ -1,5 +1,4 @@
 using BootstrapBlazor.Components;
-using hyClass;
 using hyData;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Web;

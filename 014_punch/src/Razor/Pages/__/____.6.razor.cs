@@ -1,6 +1,5 @@
 using BootstrapBlazor.Components;
 
-using evnemexComponment;
 
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
@@ -9,7 +8,6 @@ using Microsoft.JSInterop;
 
 using punch.ClassLib;
 using punch.Data;
-using punch.Razor.Model;
 
 using System.Globalization;
 using System.Net.Http;

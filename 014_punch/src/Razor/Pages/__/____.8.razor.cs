@@ -98,7 +98,7 @@ namespace punch.Razor.Pages.计划
                 case "viztasks":
                     info = (builder) =>
                     {
-                        builder.OpenComponent(0, typeof(库存订单工程));
+                        builder.OpenComponent(0, typeof(原料.采购测算图示));
                         builder.AddAttribute(0, "partid", partid);
                         builder.CloseComponent();
                     };

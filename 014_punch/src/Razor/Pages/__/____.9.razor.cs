@@ -9,7 +9,7 @@ using punch.Data;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Ext;
+using static System.Ext;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Components.Forms;

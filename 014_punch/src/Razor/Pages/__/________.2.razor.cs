@@ -40,7 +40,7 @@ namespace punch.Razor.Pages.加工
                 // Option values are printer serials (sn). OnInitialized presets printer to the
                 // first serial so the selected option matches a real printer. With no printers,
                 // printer stays "".
-                foreach (hyData.XPrinterModel item in g.me.CloudPrinters)
+                foreach (XPrinterModel item in g.me.CloudPrinters)
                 {
                     __builder.OpenElement(10, "option");
                     __builder.AddAttribute(11, "class");

@@ -9,10 +9,8 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Net.Http;
 using Newtonsoft.Json;
-using COSXML.Model.Object;
 using Microsoft.AspNetCore.Components;
 using Microsoft.JSInterop;
-using COSXML.Log;
 
 namespace punch.Razor.Pages.查询统计
 {

@@ -5,8 +5,7 @@ using Microsoft.AspNetCore.Components.Web;
 using Microsoft.JSInterop;
 using BootstrapBlazor.Components;
 using punch.ClassLib;
-using static punch.Razor.Shared.FinishLabel.ModalFinishLabel;
-namespace punch.Razor.Shared.FinishLabel
+namespace punch.Razor.Shared
 {
     public partial class FinishLabel : ComponentBase
     {

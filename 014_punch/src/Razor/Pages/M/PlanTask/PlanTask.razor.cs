@@ -3,7 +3,7 @@ using Microsoft.JSInterop;
 using BootstrapBlazor.Components;
 using punch.ClassLib;
 
-namespace punch.Razor.Pages.M.PlanTask
+namespace punch.Razor.Pages.M
 {
     public partial class PlanTask : ComponentBase
     {

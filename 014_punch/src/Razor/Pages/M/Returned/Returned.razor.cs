@@ -5,7 +5,7 @@ using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Forms;
 using Microsoft.JSInterop;
 using punch.ClassLib;
-namespace punch.Razor.Pages.M.Returned
+namespace punch.Razor.Pages.M
 {
     public partial class Returned : ComponentBase
     {
@@ -46,6 +46,11 @@ namespace System
             if (double.TryParse(s, out double ii)) { i = ii; }
             return i;
         }
+
+        /// <summary>
+        /// The one item as a sequence.
+        /// </summary>
+        public static IEnumerable<T> Yield<T>(this T item) => [item];
 
     }
 }

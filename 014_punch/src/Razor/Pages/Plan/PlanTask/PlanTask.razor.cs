@@ -4,8 +4,7 @@ using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Forms;
 using Microsoft.JSInterop;
 using punch.ClassLib;
-using static punch.Razor.Pages.Plan.PlanTask.ModalPlanTask;
-namespace punch.Razor.Pages.Plan.PlanTask
+namespace punch.Razor.Pages.Plan
 {
     public partial class PlanTask : ComponentBase
     {
