@@ -141,7 +141,7 @@ public class qcloud
     public bool delaiimage(string url)
     {
         DeleteObjectRequest deleteObjectRequest = new DeleteObjectRequest(bucket, url);
-        return cosXml.DeleteObject(deleteObjectRequest).httpMessage == "OK";
+        return cosXml.DeleteObject(deleteObjectRequest).httpMessage == "No Content";
     }
     /// <summary>
     /// 批量删除一个目录，里面的文件

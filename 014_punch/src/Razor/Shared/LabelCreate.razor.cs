@@ -88,11 +88,11 @@ namespace punch.Razor.Shared
             if (n.箱号.Cut(0) != "")
             {
                 var box = g.put<BoxModel>("dbgetbykey", new { table = "BoxModel", key = n.箱号 });
-                // The label QR payload carries the box id as n and the box kind as t.
+                // The label QR payload carries the box id and kind, read back as BoxModel.
                 var data = g.gdata.JsonSerialize(new
                 {
-                    n = box.BoxId,
-                    t = box.BoxKind
+                    box.BoxId,
+                    box.BoxKind
                 });
                 var r = xp.PrintBoxLabel(printer, box, data);
                 // A non-empty result is treated as an error message.

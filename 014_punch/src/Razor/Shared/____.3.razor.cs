@@ -48,7 +48,7 @@ namespace punch.Razor.Shared
             if (n.箱号.Cut() != "")
             {
                 var box = g.put<BoxModel>("dbgetbykey", new ap<string, string>("BoxModel",n.箱号));
-                var data = g.gdata.JsonSerialize(new { box = box.BoxId, boxkind = box.BoxKind });
+                var data = g.gdata.JsonSerialize(new { box.BoxId, box.BoxKind });
                 var issucess = xp.PrintBoxLabel(printer, box, data);
                 // An empty result is success; any other text is shown as an error.
                 if (issucess.Cut() != "")
@@ -72,7 +72,7 @@ namespace punch.Razor.Shared
                 n.箱号 = box.BoxId;
                 //打印箱号
 
-                var data = g.gdata.JsonSerialize(new { box = box.BoxId, boxkind = box.BoxKind });
+                var data = g.gdata.JsonSerialize(new { box.BoxId, box.BoxKind });
                 // The print result is not checked here, so the callback still fires after a failed
                 // print.
                 var issucess = xp.PrintBoxLabel(printer ,box, data);
