@@ -32,33 +32,26 @@ namespace BootstrapBlazor.Components
         {
             b.OpenElement(0, "table");
             b.AddAttribute(1, "class", "table table-sm");
-            b.OpenElement(2, "caption");
-            b.AddContent(3, ds.Title);
-            b.CloseElement();
-            b.OpenElement(4, "tr");
-            b.OpenElement(5, "th");
-            b.CloseElement();
-            foreach (var l in ds.Labels)
-            {
-                b.OpenElement(6, "th");
-                b.AddContent(7, l);
-                b.CloseElement();
-            }
-            b.CloseElement();
+            cell(b, "caption", ds.Title);
+            row(b, "", ds.Labels, "th");
             foreach (var d in ds.Data)
-            {
-                b.OpenElement(8, "tr");
-                b.OpenElement(9, "th");
-                b.AddContent(10, d.Label);
-                b.CloseElement();
-                foreach (var v in d.Data)
-                {
-                    b.OpenElement(11, "td");
-                    b.AddContent(12, v);
-                    b.CloseElement();
-                }
-                b.CloseElement();
-            }
+                row(b, d.Label, d.Data.Cast<object>(), "td");
+            b.CloseElement();
+        }
+
+        static void row(RenderTreeBuilder b, string head, IEnumerable<object> cells, string tag)
+        {
+            b.OpenElement(10, "tr");
+            cell(b, "th", head);
+            foreach (var c in cells)
+                cell(b, tag, c);
+            b.CloseElement();
+        }
+
+        static void cell(RenderTreeBuilder b, string tag, object content)
+        {
+            b.OpenElement(20, tag);
+            b.AddContent(21, content);
             b.CloseElement();
         }
     }

@@ -16,12 +16,13 @@ namespace hyData
 
         /// <summary>
         /// Builds the connection (not started) to the hub at PUNCH_HUB; the id ("punch,corp,name,user")
-        /// goes as the query string id, where the server reads who the client is.
+        /// goes as the query string clientid (SignalR keeps "id" for itself), where the server reads
+        /// who the client is.
         /// </summary>
         public void setsignalr(string id)
         {
             var hub = Environment.GetEnvironmentVariable("PUNCH_HUB") ?? "https://signalrhub.example/punchhub";
-            connection = new HubConnectionBuilder().WithUrl(hub + "?id=" + Uri.EscapeDataString(id)).Build();
+            connection = new HubConnectionBuilder().WithUrl(hub + "?clientid=" + Uri.EscapeDataString(id)).Build();
         }
 
         /// <summary>
