@@ -6,7 +6,7 @@ namespace Print.Tests;
 
 /// <summary>
 /// The printer-cloud stand-in started once in this process on a free port, with a known user/key.
-/// PrintService reads PUNCH_PRINT_URL once, so it is set here before PrintService is first used.
+/// PrintService takes its base address from PUNCH_PRINT_URL, set here to the stand-in.
 /// </summary>
 public static class 云
 {
