@@ -39,7 +39,8 @@ namespace punch.Server
                 connectid = Context.ConnectionId,
                 ip = Context.GetHttpContext()?.Connection.RemoteIpAddress?.ToString(),
                 app = a[0],
-                corp = a.Length > 1 ? a[1] : "",
+                // A company the server does not keep is served as the guest company (as in 方法.公司).
+                corp = a.Length > 1 && 库.公司.ContainsKey(a[1]) ? a[1] : 数据.游客,
                 name = a.Length > 2 ? a[2] : "",
                 computer = a.Length > 3 ? a[3] : "",
                 printers = a.Length > 4 && a[0] != "punch" ? a[4].Split('|') : new string[0],
