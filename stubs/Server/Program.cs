@@ -3,7 +3,9 @@
 // api/workwx/errorlog (GlobalData.ProcError), on 127.0.0.1 (Urls in appsettings.json, --urls).
 // Settings: PUNCH_SERVER_DATA (the data file), PUNCH_SERVER_SEED (the first data), PUNCH_SERVER_ERRORLOG.
 using System.Text.Json;
+using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.SignalR;
+using Microsoft.Extensions.Primitives;
 using punch.ClassLib;
 
 namespace punch.Server
@@ -41,6 +43,16 @@ namespace punch.Server
                 Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(错误日志)));
                 lock (错误日志) File.AppendAllText(错误日志, $"{DateTime.Now:O} {内容}{Environment.NewLine}");
                 return Results.Ok();
+            });
+            // 代码.setsignalr sends its "punch,corp,name,user" as the query's id, the key the SignalR
+            // transports use for their connection token too: the token (the last id, no comma) stays
+            // id, the client's own goes to 客户, where 冲压Hub reads it.
+            app.Use((ctx, next) =>
+            {
+                var id = ctx.Request.Query["id"];
+                if (ctx.Request.Path.StartsWithSegments("/punchhub") && id.Count > 0 && id[0].Contains(','))
+                    ctx.Request.Query = new QueryCollection(new Dictionary<string, StringValues>(ctx.Request.Query) { ["客户"] = id[0], ["id"] = id.Count > 1 ? id[^1] : StringValues.Empty });
+                return next();
             });
             app.MapHub<冲压Hub>("/punchhub");
             return app;

@@ -1,5 +1,5 @@
 // Stands in for the punch backend's SignalR hub (not in the repo), at /punchhub: 代码.setsignalr
-// connects with ?id=app,corp,name,user (punch) and the print app with its own app name; clients are
+// connects with ?id=app,corp,name,user (punch; Program moves it to 客户) and the print app with its own app name; clients are
 // grouped by company.
 using System.Collections.Concurrent;
 using Microsoft.AspNetCore.SignalR;
@@ -33,7 +33,7 @@ namespace punch.Server
         /// </summary>
         public override async Task OnConnectedAsync()
         {
-            var a = (Context.GetHttpContext()?.Request.Query["id"].ToString() ?? "").Split(',');
+            var a = (Context.GetHttpContext()?.Request.Query["客户"].ToString() ?? "").Split(',');
             var c = new ClientModel
             {
                 connectid = Context.ConnectionId,
