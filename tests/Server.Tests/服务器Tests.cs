@@ -13,18 +13,22 @@ namespace Server.Tests;
 public class 服务器Tests : IAsyncLifetime
 {
     WebApplication app;
-    string url;
+    string url, 文件 = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".json");
 
     public async Task InitializeAsync()
     {
-        app = punch.Server.Program.创建(["--urls", "http://127.0.0.1:0", "--PUNCH_SERVER_DATA", Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".json")]);
+        app = punch.Server.Program.创建(["--urls", "http://127.0.0.1:0", "--PUNCH_SERVER_DATA", 文件]);
         await app.StartAsync();
         url = app.Urls.First();
         Environment.SetEnvironmentVariable("PUNCH_HUB", url + "/punchhub");
         Environment.SetEnvironmentVariable("PUNCH_ERRORLOG", url);
     }
 
-    public async Task DisposeAsync() => await app.DisposeAsync();
+    public async Task DisposeAsync()
+    {
+        await app.DisposeAsync();
+        File.Delete(文件);
+    }
 
     grClient 客户端(string userId, string corpId)
     {
