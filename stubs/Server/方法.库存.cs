@@ -12,7 +12,8 @@
 // - A record whose BoxId is a label (产品Model 编号) or a box (BoxModel) of its part changes that
 //   label's 数量 or box's Quantity by the same amount.
 // - A finish record (FinishModel) books its inputs out and its outputs in as records carrying its
-//   FinishId, and adds its Quantity to its task's FinishQuantity; deleting it undoes all of that.
+//   FinishId, adds its Quantity to its task's FinishQuantity and, made from a coil, keeps a
+//   CoilFinish naming the coil; deleting it undoes all of that.
 using punch.ClassLib;
 
 namespace punch.Server
@@ -67,7 +68,7 @@ namespace punch.Server
                 箱变动(io.BoxId, 目标, q);
                 变动(目标, io.Place, q);
             }
-            else if (公司.表<BomCoil>().TryGetValue(io.PackNo ?? "", out var c) && c.ProcPartId == io.ProcPartId)
+            else if (卷(io) is BomCoil c)
             {
                 原料计入(c, -1);
                 c.Remaining += io.Weight * k;
@@ -81,6 +82,26 @@ namespace punch.Server
                 变动(io.ProcPartId, io.LineKind, q);
             }
         }
+
+        /// <summary>
+        /// The coil a record draws on: its PackNo, when that is a coil of its part.
+        /// </summary>
+        BomCoil 卷(StockIOModel io) => 公司.表<BomCoil>().TryGetValue(io.PackNo ?? "", out var c) && c.ProcPartId == io.ProcPartId ? c : null;
+
+        /// <summary>
+        /// What a record changed of the part's own-area stock (Stock).
+        /// </summary>
+        internal double 本区变动(StockIOModel io, BomPartModel p)
+        {
+            bool 本区(string 部件号, string 库区) => 部件号 == p.ProcPartId && (string.IsNullOrEmpty(库区) || 库区 == p.LibraryName);
+            if (io.DataKind == "移库") return (本区(string.IsNullOrEmpty(io.TaskId) ? io.ProcPartId : io.TaskId, io.Place) ? io.Quantity : 0) - (本区(io.ProcPartId, io.LineKind) ? io.Quantity : 0);
+            return !本区(io.ProcPartId, io.LineKind) ? 0 : 卷(io) != null ? io.Weight : io.Quantity;
+        }
+
+        /// <summary>
+        /// The part's own-area stock at the start of a day: Stock less what the records since then changed.
+        /// </summary>
+        internal double 期初(BomPartModel p, DateTime 日) => p.Stock - 公司.表<StockIOModel>().Values.Where(io => io.Time >= 日.Date).Sum(io => 本区变动(io, p));
 
         /// <summary>
         /// Books a record: the stock it names changes and the record is kept.
@@ -133,6 +154,7 @@ namespace punch.Server
             {
                 var 片 = coil.Quantity > 1 ? f.Quantity * (proc?.PartIn.GetValueOrDefault(coil.ProcPartId, 1) ?? 1) : 0;
                 记(coil.ProcPartId, -片, "", "", coil, -(coil.Quantity > 1 ? 片 * coil.Weight / coil.Quantity : f.Polish - f.Defective));
+                更新(new CoilFinish { FinishId = f.FinishId, CreateTime = f.CreateTime, Creator = f.Creator, Worker = f.Worker, LineKind = f.LineKind, Machine = f.Machine, ProcId = f.ProcId, TaskId = f.TaskId, PackNo = coil.PackNo, Quantity = f.Quantity, Polish = f.Polish, Defective = f.Defective, Waste = f.Waste, Unit = f.Unit });
             }
             else
             {
@@ -161,6 +183,7 @@ namespace punch.Server
             if (!公司.表<FinishModel>().TryGetValue(finishId ?? "", out var f)) return 0;
             foreach (var io in 公司.表<StockIOModel>().Values.Where(p => p.FinishId == finishId).ToArray()) 撤销(io);
             if (公司.表<PlanTaskModel>().TryGetValue(f.TaskId ?? "", out var t)) t.FinishQuantity -= f.Quantity;
+            公司.表<CoilFinish>().TryRemove(finishId, out _);
             return 删除<FinishModel>(finishId);
         }
     }
