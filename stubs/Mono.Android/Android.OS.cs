@@ -1,0 +1,34 @@
+// Stand-in for Mono.Android's Android.OS with no Java VM behind it: JNI calls return defaults (see Java.Interop.cs).
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Android.OS
+{
+	public partial interface IBinder : IJavaObject, IJavaPeerable { }
+
+	public partial interface IInterface : IJavaObject, IJavaPeerable
+	{
+		IBinder AsBinder ();
+	}
+
+	public partial class Binder : Java.Lang.Object, IBinder
+	{
+		public Binder () { }
+		protected Binder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	public sealed partial class Bundle : Java.Lang.Object { }
+	public sealed partial class Parcel : Java.Lang.Object { }
+
+	[Flags]
+	public enum ParcelableWriteFlags { None = 0, ReturnValue = 1 }
+
+	public partial interface IParcelable : IJavaObject, IJavaPeerable
+	{
+		int DescribeContents ();
+		void WriteToParcel (Parcel dest, [GeneratedEnum] ParcelableWriteFlags flags);
+	}
+
+	public partial interface IParcelableCreator : IJavaObject, IJavaPeerable { }
+}
