@@ -2542,7 +2542,7 @@ namespace Galvorio.Torrelio.Base.Common {
 
 				// If this instance is already bound to a Java object, construction stops here
 				// rather than creating a second one.
-				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				if (Handle != IntPtr.Zero)
 					return;
 
 				// The message becomes a Java string that this constructor owns. A null message is
