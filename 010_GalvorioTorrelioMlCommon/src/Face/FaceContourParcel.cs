@@ -1,6 +1,7 @@
 using Android.Runtime;
 using System;
 using System.Collections.Generic;
+using Java.Interop;
 
 namespace Galvorio.Torrelio.Ml.Common.Face
 {

@@ -2,6 +2,7 @@ using System;
 using Android.Graphics;
 using Android.OS;
 using Android.Runtime;
+using Java.Interop;
 using Galvorio.Torrelio.Base.Common;
 using Galvorio.Torrelio.Ml.Common.Face;
 
