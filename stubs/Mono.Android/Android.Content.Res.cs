@@ -1,0 +1,5 @@
+// Stand-in for Mono.Android's Android.Content.Res with no Java VM behind it (see Java.Interop.cs).
+namespace Android.Content.Res
+{
+	public partial class Resources : Java.Lang.Object { }
+}
