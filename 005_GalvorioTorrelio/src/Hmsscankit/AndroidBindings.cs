@@ -244,7 +244,7 @@ namespace Galvorio.Torrelio.Hmsscankit
         }
 
         [Register("startScan", "(Landroid/app/Activity;ILcom/galvorio/torrelio/ml/scan/TorrelioScanAnalyzerOptions;)I", "")]
-        public static unsafe int StartScan(Activity activity, int requestCode, TorrelioScanAnalyzerOptions options)
+        public static unsafe int StartScan(Android.App.Activity activity, int requestCode, TorrelioScanAnalyzerOptions options)
         {
             try
             {

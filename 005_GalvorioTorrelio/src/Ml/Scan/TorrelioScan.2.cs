@@ -620,6 +620,73 @@ namespace  Galvorio.Torrelio.Ml.Scan
                 __this.BookUri = p0;
             }
 
+            public virtual unsafe string BookUri {
+                [Register ("getBookUri", "()Ljava/lang/String;", "GetGetBookUriHandler")]
+                get {
+                    return JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getBookUri.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
+                }
+                [Register ("setBookUri", "(Ljava/lang/String;)V", "GetSetBookUri_Ljava_lang_String_Handler")]
+                set {
+                    IntPtr native_value = JNIEnv.NewString (value);
+                    JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                    __args [0] = new JniArgumentValue (native_value);
+                    try {
+                        _members.InstanceMethods.InvokeVirtualVoidMethod ("setBookUri.(Ljava/lang/String;)V", this, __args);
+                    } finally {
+                        JNIEnv.DeleteLocalRef (native_value);
+                    }
+                }
+            }
+
+            static Delegate GetDescribeContentsHandler ()
+            {
+                if (cb_describeContents == null)
+                    cb_describeContents = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_DescribeContents);
+                return cb_describeContents;
+            }
+
+            static int n_DescribeContents (IntPtr jnienv, IntPtr native__this)
+            {
+                global::Galvorio.Torrelio.Ml.Scan.TorrelioScan.BookMarkInfo __this = global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ml.Scan.TorrelioScan.BookMarkInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+                return __this.DescribeContents ();
+            }
+
+            [Register ("describeContents", "()I", "GetDescribeContentsHandler")]
+            public virtual unsafe int DescribeContents ()
+            {
+                return _members.InstanceMethods.InvokeVirtualInt32Method ("describeContents.()I", this, null);
+            }
+
+            static Delegate GetWriteToParcel_Landroid_os_Parcel_IHandler ()
+            {
+                if (cb_writeToParcel_Landroid_os_Parcel_I == null)
+                    cb_writeToParcel_Landroid_os_Parcel_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLI_V) n_WriteToParcel_Landroid_os_Parcel_I);
+                return cb_writeToParcel_Landroid_os_Parcel_I;
+            }
+
+            static void n_WriteToParcel_Landroid_os_Parcel_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int native_p1)
+            {
+                global::Galvorio.Torrelio.Ml.Scan.TorrelioScan.BookMarkInfo __this = global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Ml.Scan.TorrelioScan.BookMarkInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+                global::Android.OS.Parcel? p0 = global::Java.Lang.Object.GetObject<global::Android.OS.Parcel> (native_p0, JniHandleOwnership.DoNotTransfer);
+                Android.OS.ParcelableWriteFlags p1 = (Android.OS.ParcelableWriteFlags) native_p1;
+                __this.WriteToParcel (p0, p1);
+            }
+
+            [Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "GetWriteToParcel_Landroid_os_Parcel_IHandler")]
+            public virtual unsafe void WriteToParcel (Android.OS.Parcel? p0, [global::Android.Runtime.GeneratedEnum] Android.OS.ParcelableWriteFlags p1)
+            {
+                try {
+                    JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+                    __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+                    __args [1] = new JniArgumentValue ((int) p1);
+                    _members.InstanceMethods.InvokeVirtualVoidMethod ("writeToParcel.(Landroid/os/Parcel;I)V", this, __args);
+                } finally {
+                    GC.KeepAlive (p0);
+                }
+            }
+
+            static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ml/scan/TorrelioScan$BookMarkInfo", typeof (BookMarkInfo));
+
             /// <summary>
             /// Android's Parcelable contract needs CREATOR to rebuild instances from a Parcel. It
             /// is read from the Java static field on every access.

@@ -14,6 +14,11 @@ namespace Galvorio.Torrelio.Ml.Scan
 			/// the Java class name exactly.
 			/// </summary>
 			static readonly Java.Interop.JniPeerMembers _members = new Android.Runtime.XAPeerMembers ("com/galvorio/torrelio/ml/scan/TorrelioScan$WiFiConnectionInfo", typeof (TorrelioScan.WiFiConnectionInfo));
+			static Delegate cb_getCipherMode;
+			static Delegate cb_getPassword;
+			static Delegate cb_getSsidNumber;
+			static Delegate cb_describeContents;
+			static Delegate cb_writeToParcel_Landroid_os_Parcel_I;
 
 			[Register (".ctor", "(Ljava/lang/String;Ljava/lang/String;I)V", "")]
 			public unsafe WiFiConnectionInfo(string p0, string p1, int p2)
