@@ -78,10 +78,26 @@ namespace Android.Runtime
 		public static IntPtr ToLocalJniHandle (IList items) => IntPtr.Zero;
 	}
 
-	public partial class JavaList<T> : JavaList
+	public partial class JavaList<T> : JavaList, IList<T>
 	{
 		public static new IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => null;
 		public static IntPtr ToLocalJniHandle (IList<T> items) => IntPtr.Zero;
+
+		// No Java list is behind it: the items stay in this managed list.
+		readonly List<T> items = new List<T> ();
+		public T this [int index] { get => items [index]; set => items [index] = value; }
+		public int Count => items.Count;
+		public bool IsReadOnly => false;
+		public void Add (T item) => items.Add (item);
+		public void Clear () => items.Clear ();
+		public bool Contains (T item) => items.Contains (item);
+		public void CopyTo (T[] array, int arrayIndex) => items.CopyTo (array, arrayIndex);
+		public int IndexOf (T item) => items.IndexOf (item);
+		public void Insert (int index, T item) => items.Insert (index, item);
+		public bool Remove (T item) => items.Remove (item);
+		public void RemoveAt (int index) => items.RemoveAt (index);
+		public IEnumerator<T> GetEnumerator () => items.GetEnumerator ();
+		IEnumerator IEnumerable.GetEnumerator () => items.GetEnumerator ();
 	}
 
 	public partial class JavaDictionary : Java.Lang.Object
