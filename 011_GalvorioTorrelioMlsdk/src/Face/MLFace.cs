@@ -613,9 +613,9 @@ namespace Galvorio.Torrelio.Mlsdk.Face {
 			// The PointF, emotion and feature arguments are wrapped without taking ownership, for
 			// the same reason as the lists.
 			global::Galvorio.Torrelio.Mlsdk.Face.MLFace __this = new global::Galvorio.Torrelio.Mlsdk.Face.MLFace (p0, global::Java.Lang.Object.GetObject<global::Android.Graphics.PointF> (p1, JniHandleOwnership.DoNotTransfer), p2, p3, p4, p5, p6, p7, p8, global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Mlsdk.Face.MLFaceEmotion> (native_p9, JniHandleOwnership.DoNotTransfer), global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Mlsdk.Face.MLFaceFeature> (native_p10, JniHandleOwnership.DoNotTransfer), p11);
-			// NewObjectRef hands Java a new reference to the peer, separate from the one the peer
+			// ToLocalJniHandle hands Java a new reference to the peer, separate from the one the peer
 			// itself holds.
-			return global::Android.Runtime.JNIEnv.NewObjectRef (__this);
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this);
 		}
 #pragma warning restore 0169
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.galvorio.torrelio.mlsdk.face']/class[@name='MLFace']/constructor[@name='MLFace' and count(parameter)=12 and parameter[1][@type='int'] and parameter[2][@type='android.graphics.PointF'] and parameter[3][@type='float'] and parameter[4][@type='float'] and parameter[5][@type='float'] and parameter[6][@type='float'] and parameter[7][@type='float'] and parameter[8][@type='java.util.List&lt;com.galvorio.torrelio.mlsdk.face.MLFaceKeyPoint&gt;'] and parameter[9][@type='java.util.List&lt;com.galvorio.torrelio.mlsdk.face.MLFaceShape&gt;'] and parameter[10][@type='com.galvorio.torrelio.mlsdk.face.MLFaceEmotion'] and parameter[11][@type='com.galvorio.torrelio.mlsdk.face.MLFaceFeature'] and parameter[12][@type='java.util.List&lt;com.galvorio.torrelio.mlsdk.common.MLPosition&gt;']]"
