@@ -15,7 +15,7 @@ public class grClientTests
     /// <summary>
     /// Answers every request with answer(request).
     /// </summary>
-    class Answer(Func<HttpRequestMessage, HttpResponseMessage> answer) : HttpMessageHandler
+    internal class Answer(Func<HttpRequestMessage, HttpResponseMessage> answer) : HttpMessageHandler
     {
         protected override Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken) => Task.FromResult(answer(request));
     }

@@ -282,7 +282,7 @@ namespace punch.Razor.Pages
                     // The back key normally returns home. From product stock-in work it returns to
                     // the stock-in list instead.
                     string nn = "IndexM";
-                    if (g.me.path == "punch.Razor.Pages.加工.产品入库作业")
+                    if (g.me.path == "punch.Razor.Pages.M.PlanFinish")
                     {
                         nn = "加工.产品入库";
                     }

@@ -63,7 +63,7 @@ public partial class Sidebar : ComponentBase
         // OnNodeClicked handler.
         treedata[i].child.Add(new TreeData()
         {
-            nodeId = "计划.排产",
+            nodeId = "Plan.PlanEfficiency",
             nodeText = "排产",
         });
         i++;

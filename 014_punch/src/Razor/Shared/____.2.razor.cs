@@ -20,7 +20,7 @@ namespace punch.Razor.Shared
             var page = "IndexM";
             // From the product-inbound work page, back returns to the product-inbound page; every
             // other page returns to IndexM.
-            if(g.me.path== "punch.Razor.Pages.加工.产品入库作业")
+            if(g.me.path== "punch.Razor.Pages.M.PlanFinish")
             {
                 page = "加工.产品入库";
             }

@@ -34,7 +34,7 @@ namespace punch.Razor.Shared
                 treedata.Add(new TreeData() { nodeId = "加工.产品入库", nodeText = "产品入库", iconCss = "fa-sign-in", pid = "03", url = "delivery/printlabel" });
                 // Hidden with visible = false, so the tile grid filters it out, yet it stays in
                 // the list and the lookup below.
-                treedata.Add(new TreeData() { visible = false, nodeId = "加工.产品入库作业", nodeText = "产品入库-作业", iconCss = "fa-sign-in", pid = "03", url = "delivery/printlabel" });
+                treedata.Add(new TreeData() { visible = false, nodeId = "M.PlanFinish", nodeText = "产品入库-作业", iconCss = "fa-sign-in", pid = "03", url = "delivery/printlabel" });
                 treedata.Add(new TreeData() { nodeId = "加工.全检线入库", nodeText = "全检线入库", iconCss = "fa-legal", pid = "03", url = "delivery/printlabel" });
                 treedata.Add(new TreeData() { nodeId = "加工.加工出入库", nodeText = "外加工", iconCss = "fa-sign-out", pid = "03", url = "delivery/printlabel" });
                 treedata.Add(new TreeData() { nodeId = "M.出库备货", nodeText = "出库确认", iconCss = "fa-truck", pid = "03", url = "delivery/printlabel" });

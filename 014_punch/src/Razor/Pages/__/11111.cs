@@ -420,7 +420,7 @@ namespace punch.Razor.Pages.订单
         {
             base.OnInitialized();
             tabs.Add(new punch.ClassLib.NavItem { Text = "订单明细", Url = "订单.订单明细" });
-            tabs.Add(new punch.ClassLib.NavItem { Text = "编辑订单", Url = "订单.编辑订单" });
+            tabs.Add(new punch.ClassLib.NavItem { Text = "编辑订单", Url = "Order.WeOrder" });
             // Selecting the first tab during initialisation gives the page content on first render
             // instead of an empty area.
             tabclicked(tabs[0]);

@@ -508,13 +508,13 @@ namespace punch.Razor.Pages.加工
 
         void startfinish()
         {
-            // Hands the chosen task and the current filter to the shared server state. The
-            // stock-in view reads it from there, and this page restores the filter from it.
+            // Hands the chosen task to g.me, where the stock-in view (M.PlanFinish) reads it, and
+            // the current filter to the shared server state, where this page restores it from.
             g.me.IsHome = false;
-            g.server.selectedtask = selectedtask;
+            g.me.selectedtask = selectedtask;
             g.server.finish = finish;
             g.me.NavName = "排产信息-产品入库";
-            g.me.render?.Invoke("加工.产品入库作业");
+            g.me.render?.Invoke("M.PlanFinish");
         }
 
         async Task filltask()

@@ -1,0 +1,106 @@
+using System.Net;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using BootstrapBlazor.Components;
+using hyData;
+using Microsoft.AspNetCore.Components.Web;
+using Microsoft.Extensions.Configuration;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Logging;
+using Microsoft.JSInterop;
+using punch.ClassLib;
+using punch.Data;
+using punch.Razor.Pages.加工;
+using Xunit;
+
+namespace punch.Tests.Razor;
+
+public class ScreensTests
+{
+    static string root()
+    {
+        var d = new DirectoryInfo(AppContext.BaseDirectory);
+        while (!File.Exists(Path.Combine(d.FullName, "punch.sln"))) d = d.Parent;
+        return d.FullName;
+    }
+
+    [Fact]
+    public void 菜单与页面打开的页面键_都有页面或在README中()
+    {
+        var pages = new GlobalData(new 代码()).p_pages;
+        var readme = File.ReadAllText(Path.Combine(root(), "README.md"));
+        var notheld = Regex.Matches(readme.Split("## Screens the first commit does not hold")[1].Split("\n## ")[0], "`([^`]+)`").Select(m => m.Groups[1].Value).ToHashSet();
+        // Every page key the code names: render keys, menu nodeIds, tab urls and the paths it compares g.me.path with.
+        var ns = string.Join("|", pages.Keys.Concat(notheld).Where(k => k.Contains('.')).Select(k => k.Split('.')[0]).Distinct());
+        var key = new Regex($"\"(?:punch\\.Razor\\.Pages\\.)?((?:{ns})\\.[^\".\\s]+|IndexM|IndexPC)\"");
+        var keys = Directory.EnumerateFiles(Path.Combine(root(), "014_punch", "src"), "*.*", SearchOption.AllDirectories)
+            .Where(f => (f.EndsWith(".cs") || f.EndsWith(".razor")) && !f.Contains($"{Path.DirectorySeparatorChar}obj{Path.DirectorySeparatorChar}"))
+            .SelectMany(f => key.Matches(File.ReadAllText(f)).Select(m => m.Groups[1].Value)).ToHashSet();
+
+        Assert.Contains("M.PlanFinish", keys);
+        Assert.DoesNotContain(keys, k => !pages.ContainsKey(k) && !notheld.Contains(k));
+    }
+
+    /// <summary>
+    /// The page's web view; nothing in this job calls a script.
+    /// </summary>
+    class NoJS : IJSRuntime
+    {
+        public ValueTask<T> InvokeAsync<T>(string identifier, object[] args) => throw new NotSupportedException(identifier);
+        public ValueTask<T> InvokeAsync<T>(string identifier, CancellationToken cancellationToken, object[] args) => throw new NotSupportedException(identifier);
+    }
+
+    [Fact]
+    public async Task 产品入库_交出任务_作业页按任务填写_返回键回到产品入库()
+    {
+        // The services as MauiProgram composes them; the server answers every call with an empty list.
+        var s = new ServiceCollection().AddLogging().AddSingleton<IConfiguration>(new ConfigurationBuilder().Build());
+        s.AddSingleton(new HttpClient(new Data.grClientTests.Answer(r => new(HttpStatusCode.OK) { Content = new StringContent("[]") })) { BaseAddress = new Uri("http://api.test/") });
+        s.AddBootstrapBlazor();
+        s.AddSingleton<ILocalStorageService, LocalStorageService>();
+        s.AddSingleton<MyToast>();
+        s.AddSingleton<qcloud>();
+        s.AddSingleton<GlobalData>();
+        s.AddSingleton<ServerData>();
+        s.AddSingleton<XPrint>();
+        s.AddSingleton(new myInfo { Idiom = "Phone", UserId = "u1" });
+        s.AddSingleton<代码>();
+        s.AddTransient<grClient>();
+        s.AddSingleton<IJSRuntime, NoJS>();
+        var sp = s.BuildServiceProvider();
+        var sd = sp.GetService<ServerData>();
+        sp.GetService<GlobalData>().serverdata["fenvevex"] = sd;
+        sd.parts["P2"] = new BomPartModel { ProcPartId = "P2", PartName = "支架成品" };
+        sd.procs["T1"] = new BomProcInfo { ProcId = "T1", LineKind = "冲压线", PartIn = new() { ["P1"] = 1 }, PartOut = new() { ["P2"] = 2 } };
+        sd.machines[7] = new MachineModel { MachineId = 7, LineKind = "冲压线", LineName = "7号机" };
+        var task = new PlanTaskModel { TaskId = "K1", ProcId = "T1", LineKind = "冲压线", ResourceIds = [7], PlanQuantity = 40, EndTime = new DateTime(2024, 5, 6) };
+
+        await using var renderer = new HtmlRenderer(sp, sp.GetService<ILoggerFactory>());
+        var index = await renderer.Dispatcher.InvokeAsync(() => renderer.RenderComponentAsync<punch.Razor.Pages.Index>());
+        var g = sp.GetService<grClient>();
+
+        // 产品入库's 产品入库 button on the task's card.
+        var page = new 产品入库();
+        const BindingFlags np = BindingFlags.NonPublic | BindingFlags.Instance;
+        typeof(产品入库).GetProperty("g", np).SetValue(page, g);
+        typeof(产品入库).GetProperty("finish", np).SetValue(page, new FinishModel { BoxIn = [], LineKind = "冲压线", CreateTime = new DateTime(2024, 5, 3) });
+        typeof(产品入库).GetField("selectedtask", np).SetValue(page, task);
+        await renderer.Dispatcher.InvokeAsync(() => typeof(产品入库).GetMethod("startfinish", np).Invoke(page, null));
+
+        var html = WebUtility.HtmlDecode(await renderer.Dispatcher.InvokeAsync(() => index.ToHtmlString()));
+        Assert.Equal("punch.Razor.Pages.M.PlanFinish", g.me.path);
+        Assert.Contains("支架成品", html);
+        Assert.Contains("value=\"40\"", html);
+        Assert.Contains("value=\"2024-05-06\"", html);
+        Assert.Contains("<option value=\"7\" selected>7号机", html);
+
+        await renderer.Dispatcher.InvokeAsync(() => g.gdata.keydown("Back"));
+        Assert.Equal("punch.Razor.Pages.加工.产品入库", g.me.path);
+        for (var i = 0; i < 100 && !html.Contains("2024-05-03"); i++)
+        {
+            await Task.Delay(50);
+            html = WebUtility.HtmlDecode(await renderer.Dispatcher.InvokeAsync(() => index.ToHtmlString()));
+        }
+        Assert.Contains("value=\"2024-05-03\"", html);
+    }
+}
