@@ -140,12 +140,12 @@ namespace punch.Server
         }
 
         /// <summary>
-        /// Not while boxes, moves or finish records name it.
+        /// Not while stock, boxes, moves or finish records are there.
         /// </summary>
         public int 删除协力社()
         {
             var id = 参数<string>() ?? "";
-            return 用过(id, [typeof(协力社)], "LineKind", "TaskId") ? 0 : 删除<协力社>(id);
+            return 用过(id, [typeof(协力社)], "LineKind", "Place", "TaskId", "库存") ? 0 : 删除<协力社>(id);
         }
 
         /// <summary>
@@ -166,12 +166,12 @@ namespace punch.Server
         }
 
         /// <summary>
-        /// Not while a part, process, machine, box, subcontractor or record names it.
+        /// Not while a part, process, machine, box, subcontractor, stock or record names it.
         /// </summary>
         public int 删除库线()
         {
             var id = 参数<string>() ?? "";
-            return 用过(id, [typeof(LibraryModel)], "LibraryName", "LineKind", "库位", "生产线") ? 0 : 删除<LibraryModel>(id);
+            return 用过(id, [typeof(LibraryModel)], "LibraryName", "LineKind", "Place", "库位", "生产线", "库存") ? 0 : 删除<LibraryModel>(id);
         }
 
         /// <summary>
@@ -387,6 +387,51 @@ namespace punch.Server
             foreach (var f in 字段.Select(typeof(BomPartModel).GetProperty)) f.SetValue(p, f.GetValue(m));
             return 更新(p);
         }
+        #endregion
+
+        #region 分析测试
+        /// <summary>
+        /// The parts whose stock in an area differs from their boxes there.
+        /// </summary>
+        public string[] 产品库存合计对比() => 箱差().Select(d => d.p.ProcPartId).Distinct().ToArray();
+
+        /// <summary>
+        /// Books the difference of each such area (a 期初纠正 record) so the stock is that of the
+        /// boxes; one row each: the difference, the area and the number of boxes.
+        /// </summary>
+        public 日报统计[] 期初纠正() => 箱差().ToArray().Select(d =>
+        {
+            记账(new StockIOModel { ProcPartId = d.p.ProcPartId, LineKind = d.库区, Quantity = d.差, Weight = d.差 * d.p.Unit, DataKind = "期初纠正", Worker = UserId });
+            return new 日报统计 { date = DateTime.Today, ProcPartId = d.p.ProcPartId, quantity = d.差, item = d.箱数.ToString(), itemgroup = "期初纠正", LibraryName = d.库区 };
+        }).ToArray();
+
+        /// <summary>
+        /// Counts each raw part's coils into it again; gives the number of parts that changed.
+        /// </summary>
+        public int 纠正原料重量()
+        {
+            var n = 0;
+            foreach (var g in 公司.表<BomCoil>().Values.GroupBy(c => c.ProcPartId).Where(g => 公司.表<BomPartModel>().ContainsKey(g.Key)))
+            {
+                var p = 部件(g.Key);
+                var 旧 = (p.Stock, p.Quantity);
+                (p.Stock, p.Quantity) = (0, 0);
+                foreach (var c in g) 原料计入(c, 1);
+                if (旧 != (p.Stock, p.Quantity)) n++;
+            }
+            return n;
+        }
+
+        /// <summary>
+        /// Per boxed part and area: boxes' total − stock, where not 0.
+        /// </summary>
+        IEnumerable<(BomPartModel p, string 库区, int 差, int 箱数)> 箱差() =>
+            公司.表<BoxModel>().Values.GroupBy(b => b.ProcPartId).Where(g => 公司.表<BomPartModel>().ContainsKey(g.Key)).SelectMany(g =>
+            {
+                var p = 部件(g.Key);
+                return g.Select(b => b.LineKind).Union(库存箱(p).Select(b => b.LineKind)).Select(k =>
+                    (p, k, g.Where(b => b.LineKind == k).Sum(b => b.Quantity) - 库区数量(p, k), g.Count(b => b.LineKind == k)));
+            }).Where(d => d.Item3 != 0);
         #endregion
 
         #region 计划

@@ -152,4 +152,25 @@ public class 设置Tests : IAsyncLifetime
         var p = gr.put<BomPartModel[]>("dbget", "BomPartModel").Single(p => p.ProcPartId == "F-P-03");
         Assert.Equal((50, "t7b", 120.0, "支架总成"), (p.PackQuantity, p.BoxKind, p.Stock, p.PartName));
     }
+
+    [Fact]
+    public async Task 分析测试按箱纠正期初并核对原料()
+    {
+        Assert.Equal(["F-P-02", "F-P-04"], (await gr.putAsync<string[]>("产品库存合计对比")).Order());
+        var 日报 = await gr.putAsync<日报统计[]>("期初纠正");
+        Assert.Equal([("F-P-02", -200.0), ("F-P-04", -4000.0)], 日报.Select(d => (d.ProcPartId, d.quantity)).Order());
+        Assert.Empty(await gr.putAsync<string[]>("产品库存合计对比"));
+        Assert.Equal(1, await gr.putAsync<int>("纠正原料重量"));
+        var 数量 = await gr.putAsync<Dictionary<string, double[]>>("初始化部件数量");
+        Assert.Equal([100, 2400, 2], [数量["F-P-02"][0], 数量["F-P-01"][0], 数量["F-P-01"][1]]);
+    }
+
+    [Fact]
+    public async Task 数据纠正按工程关联部件()
+    {
+        Assert.True(await gr.putAsync<int>("数据纠正") > 0);
+        var p = gr.put<BomPartModel[]>("dbget", "BomPartModel").Single(p => p.ProcPartId == "F-P-02");
+        Assert.Equal(["F-PR-01", "F-PR-02"], p.NextProc.Prepend(p.ProcId));
+        Assert.Equal(0, await gr.putAsync<int>("数据纠正"));
+    }
 }
