@@ -359,7 +359,7 @@ namespace punch.Server
         /// </summary>
         public int 部件设置删除部件() => 公司.表<BomPartModel>().TryGetValue(参数<string>() ?? "", out var p) && !部件用过(p) ? 删除<BomPartModel>(p.ProcPartId) : 0;
 
-        bool 部件用过(BomPartModel p) => p.Stock != 0 || 用过(p.ProcPartId, [typeof(BomPartModel)], "PartIn", "Auxiliary", "PartOut", "Scraps", "ProcPartId");
+        bool 部件用过(BomPartModel p) => p.Stock != 0 || p.库存.Count > 0 || 用过(p.ProcPartId, [typeof(BomPartModel)], "PartIn", "Auxiliary", "PartOut", "Scraps", "ProcPartId");
 
         /// <summary>
         /// A record of the part in another area, with no stock and no links yet.
