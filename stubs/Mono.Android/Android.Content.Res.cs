@@ -2,4 +2,9 @@
 namespace Android.Content.Res
 {
 	public partial class Resources : Java.Lang.Object { }
+
+	public sealed partial class AssetManager : Java.Lang.Object
+	{
+		public System.IO.Stream Open (string fileName) => null;
+	}
 }

@@ -19,6 +19,21 @@ namespace Android.OS
 	}
 
 	public sealed partial class Bundle : Java.Lang.Object { }
+
+	/// <summary>The stand-in device: no vendor, a current Android version.</summary>
+	public static partial class Build
+	{
+		public static string Manufacturer => "Android";
+
+		public static partial class VERSION
+		{
+			public static BuildVersionCodes SdkInt => BuildVersionCodes.Tiramisu;
+		}
+	}
+
+	public enum BuildVersionCodes { Tiramisu = 33 }
+
+	public abstract partial class Vibrator : Java.Lang.Object { }
 	public sealed partial class Parcel : Java.Lang.Object { }
 
 	[Flags]

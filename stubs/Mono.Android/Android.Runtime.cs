@@ -72,6 +72,12 @@ namespace Android.Runtime
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { }
 	}
 
+	public static class ResourceIdManager
+	{
+		// The resource ids of the app's own package are in place already: there is no other package to merge.
+		public static void UpdateIdValues () { }
+	}
+
 	public partial class JavaList : Java.Lang.Object
 	{
 		public static IList FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => null;

@@ -4,6 +4,15 @@ using Java.Interop;
 
 namespace Java.IO
 {
+	/// <summary>A file of this machine's file system, where the stand-in device keeps its files.</summary>
+	public partial class File : Java.Lang.Object
+	{
+		public File (string pathname) { Path = pathname; }
+		public string Path { get; }
+		public long Length () => System.IO.File.Exists (Path) ? new System.IO.FileInfo (Path).Length : 0;
+		public bool Delete () { var d = System.IO.File.Exists (Path); System.IO.File.Delete (Path); return d; }
+	}
+
 	public partial interface ICloseable : IJavaObject, IJavaPeerable
 	{
 		void Close ();

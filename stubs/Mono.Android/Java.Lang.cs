@@ -21,6 +21,8 @@ namespace Java.Lang
 		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject => null;
 		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject => null;
 
+		public void Notify () { }
+
 		public void Dispose () { Dispose (true); GC.SuppressFinalize (this); }
 		protected virtual void Dispose (bool disposing) { Handle = IntPtr.Zero; }
 	}

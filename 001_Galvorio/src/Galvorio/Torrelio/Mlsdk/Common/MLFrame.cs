@@ -11,5 +11,18 @@ namespace Galvorio.Torrelio.Mlsdk.Common {
 		protected override IntPtr ThresholdClass { get { return _members.JniPeerType.PeerReference.Handle; } }
 		protected override global::System.Type ThresholdType { get { return _members.ManagedPeerType; } }
 		protected MLFrame (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register ("fromBitmap", "(Landroid/graphics/Bitmap;)Lcom/galvorio/torrelio/mlsdk/common/MLFrame;", "")]
+		public static unsafe global::Galvorio.Torrelio.Mlsdk.Common.MLFrame FromBitmap (global::Android.Graphics.Bitmap p0)
+		{
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("fromBitmap.(Landroid/graphics/Bitmap;)Lcom/galvorio/torrelio/mlsdk/common/MLFrame;", __args);
+				return global::Java.Lang.Object.GetObject<global::Galvorio.Torrelio.Mlsdk.Common.MLFrame> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
 	}
 }
