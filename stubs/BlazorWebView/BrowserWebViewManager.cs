@@ -3,7 +3,8 @@
 // (the folder of the host page in the output folder, and every *.staticwebassets.runtime.json there: the app's
 // wwwroot, _content/… of the Razor class libraries, _framework/blazor.webview.js) and carries the messages over a
 // WebSocket at /_webview, which the script it puts at the top of the host page's head joins to
-// window.external.sendMessage / receiveMessage (what blazor.webview.js uses). One browser tab at a time: a tab
+// window.external.sendMessage / receiveMessage (what blazor.webview.js uses); like the platform web view, it starts
+// Blazor once the page has loaded when the host page asks for autostart="false". One browser tab at a time: a tab
 // that connects attaches a new page and the one before gets no more messages.
 using System.Net.WebSockets;
 using System.Text;
@@ -28,6 +29,7 @@ namespace Microsoft.AspNetCore.Components.WebView.Maui
                 ws.onopen = function () { q.forEach(function (m) { ws.send(m); }); q = null; };
                 ws.onmessage = function (e) { fs.forEach(function (f) { f(e.data); }); };
                 window.external = { sendMessage: function (m) { q ? q.push(m) : ws.send(m); }, receiveMessage: function (f) { fs.push(f); } };
+                addEventListener('load', function () { if (document.querySelector('script[autostart=false]')) Blazor.start(); });
             })();</script>
             """;
         readonly WebApplication app;
