@@ -4,6 +4,9 @@ using Microsoft.Extensions.DependencyInjection;
 using punch.ClassLib;
 using punch.Data;
 
+// The tests set PUNCH_HUB for the whole process, so they run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Server.Tests;
 
 /// <summary>
@@ -30,7 +33,7 @@ public class 服务器Tests : IAsyncLifetime
         File.Delete(文件);
     }
 
-    grClient 客户端(string userId, string corpId)
+    internal grClient 客户端(string userId, string corpId)
     {
         var services = new ServiceCollection().AddSingleton(new HttpClient { BaseAddress = new Uri(url + "/") }).BuildServiceProvider();
         return new grClient(services, new GlobalData(new hyData.代码()), new 内存存储(), new myInfo { UserId = userId, CorpId = corpId }, null, null);
