@@ -23,6 +23,21 @@ namespace punch.Server
             }), 数据.jo);
         }
 
+        /// <summary>
+        /// The finished quantity of the last 7 days: one chart per line, one data set per machine.
+        /// </summary>
+        public string 加工图表()
+        {
+            var 日 = Enumerable.Range(-6, 7).Select(i => DateTime.Today.AddDays(i)).ToArray();
+            var 完工 = 公司.表<FinishModel>().Values.Where(p => p.CreateTime >= 日[0]).ToArray();
+            return JsonSerializer.Serialize(完工.GroupBy(p => p.LineKind ?? "").OrderBy(c => c.Key).Select(c => new
+            {
+                Title = c.Key,
+                Labels = 日.Select(d => d.ToString("MM-dd")),
+                Data = c.GroupBy(p => p.Machine ?? "").Select(k => new { Label = k.Key, Data = 日.Select(d => (double)k.Where(p => p.CreateTime.Date == d).Sum(p => p.Quantity)) }),
+            }), 数据.jo);
+        }
+
         public FinishModel[] 完工查询() => 完工(参数("vdate"), 参数("vtabidx"));
 
         public FinishModel[] Statist_finishlist() => 完工(参数("date"), 参数("tab"));

@@ -47,6 +47,7 @@ public class 生产Tests : IAsyncLifetime
         Assert.Equal(1150, g.put<BomCoil[]>("原料在库").Single(c => c.PackNo == "K0001").Remaining);
         Assert.Equal("K0001", g.put<CoilFinish>("dbgetbykey", new r<string, string>("CoilFinish", f.FinishId)).PackNo);
         Assert.Equal(100, g.put<PlanTaskModel[]>("PlanFinish_tasks", new FinishModel { LineKind = "自动线" }).Single().FinishQuantity);
+        Assert.Equal(100, Newtonsoft.Json.JsonConvert.DeserializeObject<BootstrapBlazor.Components.ChartDataSource[]>(g.put<string>("加工图表")).Single(c => c.Title == "自动线").Data.Sum(d => d.Data.Last()));
         Assert.Equal(1, g.put<int>("FinishList_delfinish", f.FinishId));
         Assert.Equal((2400, 300, 0), (部件("F-P-01").Stock, 部件("F-P-02").Stock, 部件("F-P-02").库存.Count));
     }
