@@ -4,24 +4,10 @@
 using System.Collections.Concurrent;
 using Microsoft.AspNetCore.SignalR;
 using punch.ClassLib;
+using punch.Data;
 
 namespace punch.Server
 {
-    /// <summary>
-    /// The phone's binding as 个人中心 sends it to 关联公司.
-    /// </summary>
-    public class 设备Model
-    {
-        public string uuid { get; set; }
-        public string 公司名称 { get; set; }
-        public string 公司编号 { get; set; }
-        public string 手机号 { get; set; }
-        public string 应用 { get; set; }
-        public string 品牌 { get; set; }
-        public string 姓名 { get; set; }
-        public string 移动设备 { get; set; }
-    }
-
     public class 冲压Hub : Hub
     {
         static readonly ConcurrentDictionary<string, ClientModel> 连接 = new();

@@ -3,22 +3,11 @@
 using System.IO.Compression;
 using System.Text;
 using System.Text.Json;
+using hyData;
 using punch.ClassLib;
 
 namespace punch.Server
 {
-    /// <summary>
-    /// userlogin's argument and answer (the client's hyData.UserInfoModel).
-    /// </summary>
-    public class UserInfoModel
-    {
-        public string 手机号 { get; set; }
-        public string 密码 { get; set; }
-        public string 移动设备 { get; set; }
-        public string 姓名 { get; set; }
-        public string 角色 { get; set; }
-    }
-
     public partial class 方法
     {
         /// <summary>
