@@ -1,5 +1,3 @@
-using Microsoft.AspNetCore.Builder;
-using Microsoft.Extensions.DependencyInjection;
 using punch.ClassLib;
 using punch.Data;
 
@@ -11,23 +9,16 @@ namespace Server.Tests;
 /// </summary>
 public class 生产Tests : IAsyncLifetime
 {
-    WebApplication app;
+    readonly 服务器Tests 服务器 = new();
     grClient g;
-    readonly string 文件 = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".json");
 
     public async Task InitializeAsync()
     {
-        app = punch.Server.Program.创建(["--urls", "http://127.0.0.1:0", "--PUNCH_SERVER_DATA", 文件]);
-        await app.StartAsync();
-        var services = new ServiceCollection().AddSingleton(new HttpClient { BaseAddress = new Uri(app.Urls.First() + "/") }).BuildServiceProvider();
-        g = new grClient(services, new GlobalData(new hyData.代码()), new 内存存储(), new myInfo { UserId = "13800000001", CorpId = "fenvevex" }, null, null);
+        await 服务器.InitializeAsync();
+        g = 服务器.客户端("13800000001", "fenvevex");
     }
 
-    public async Task DisposeAsync()
-    {
-        await app.DisposeAsync();
-        File.Delete(文件);
-    }
+    public Task DisposeAsync() => 服务器.DisposeAsync();
 
     BomPartModel 部件(string id) => g.put<BomPartModel[]>("dbget", "BomPartModel").Single(p => p.ProcPartId == id);
 
