@@ -1,5 +1,3 @@
-using Microsoft.AspNetCore.Builder;
-using Microsoft.Extensions.DependencyInjection;
 using punch.ClassLib;
 using punch.Data;
 
@@ -11,23 +9,16 @@ namespace Server.Tests;
 /// </summary>
 public class 生产Tests : IAsyncLifetime
 {
-    WebApplication app;
+    readonly 服务器Tests 服务器 = new();
     grClient g;
-    readonly string 文件 = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".json");
 
     public async Task InitializeAsync()
     {
-        app = punch.Server.Program.创建(["--urls", "http://127.0.0.1:0", "--PUNCH_SERVER_DATA", 文件]);
-        await app.StartAsync();
-        var services = new ServiceCollection().AddSingleton(new HttpClient { BaseAddress = new Uri(app.Urls.First() + "/") }).BuildServiceProvider();
-        g = new grClient(services, new GlobalData(new hyData.代码()), new 内存存储(), new myInfo { UserId = "13800000001", CorpId = "fenvevex" }, null, null);
+        await 服务器.InitializeAsync();
+        g = 服务器.客户端("13800000001", "fenvevex");
     }
 
-    public async Task DisposeAsync()
-    {
-        await app.DisposeAsync();
-        File.Delete(文件);
-    }
+    public Task DisposeAsync() => 服务器.DisposeAsync();
 
     BomPartModel 部件(string id) => g.put<BomPartModel[]>("dbget", "BomPartModel").Single(p => p.ProcPartId == id);
 
@@ -47,6 +38,7 @@ public class 生产Tests : IAsyncLifetime
         Assert.Equal(1150, g.put<BomCoil[]>("原料在库").Single(c => c.PackNo == "K0001").Remaining);
         Assert.Equal("K0001", g.put<CoilFinish>("dbgetbykey", new r<string, string>("CoilFinish", f.FinishId)).PackNo);
         Assert.Equal(100, g.put<PlanTaskModel[]>("PlanFinish_tasks", new FinishModel { LineKind = "自动线" }).Single().FinishQuantity);
+        Assert.Equal(100, Newtonsoft.Json.JsonConvert.DeserializeObject<BootstrapBlazor.Components.ChartDataSource[]>(g.put<string>("加工图表")).Single(c => c.Title == "自动线").Data.Sum(d => d.Data.Last()));
         Assert.Equal(1, g.put<int>("FinishList_delfinish", f.FinishId));
         Assert.Equal((2400, 300, 0), (部件("F-P-01").Stock, 部件("F-P-02").Stock, 部件("F-P-02").库存.Count));
     }
