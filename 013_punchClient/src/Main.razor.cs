@@ -4,7 +4,6 @@ using Microsoft.AspNetCore.Components.CompilerServices;
 using Microsoft.AspNetCore.Components.Routing;
 using Microsoft.AspNetCore.Components.Web;
 using Microsoft.JSInterop;
-using punch.Client.Services;
 using System.Net.Http.Json;
 #if ANDROID
 using punch.Platforms.Android;
@@ -42,6 +41,8 @@ public class Main : ComponentBase {
         __builder.CloseComponent();
         __builder.AddMarkupContent(11, "\r\n");
         __builder.OpenComponent<Dialog>(12);
+        __builder.CloseComponent();
+        __builder.OpenComponent<ToastContainer>(13);
         __builder.CloseComponent();
     }
 }

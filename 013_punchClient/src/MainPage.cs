@@ -8,7 +8,7 @@ namespace punch.Client
 {
     public partial class MainPage : ContentPage
     {
-		readonly hyData.myInfo me;
+		readonly punch.Data.myInfo me;
 		public MainPage()
 		{
 			InitializeComponent();
@@ -16,7 +16,7 @@ namespace punch.Client
 			_Services = MauiApplication.Current.Services;
 			if (_Services != null)
 			{
-				me = _Services.GetService(typeof(hyData.myInfo)) as hyData.myInfo;
+				me = _Services.GetService(typeof(punch.Data.myInfo)) as punch.Data.myInfo;
 				// Starts true so the bound spinner runs while the interface loads.
 				me.loading = true;
 				BindingContext = me;
@@ -24,7 +24,7 @@ namespace punch.Client
                 string nn = "punch.Razor.Pages.";
                 // Maps each exported page type to its name after the prefix, e.g.
                 // punch.Razor.Pages.Index becomes Index.
-                DATA.p_pages = typeof(punch.Razor._Imports).Assembly.ExportedTypes.Where(p => p.FullName.StartsWith(nn)).ToDictionary(p => p, p => p.FullName.Substring(nn.Length));
+                DATA.p_pages = typeof(punch.Razor._Imports).Assembly.ExportedTypes.Where(p => p.FullName.StartsWith(nn)).ToDictionary(p => p.FullName.Substring(nn.Length), p => p);
             }
 		}
     }

@@ -20,16 +20,17 @@ namespace punch.Client
 
 			builder.Services.AddMauiBlazorWebView();
 			// One shared HttpClient; relative request paths resolve against this base address.
-			builder.Services.AddSingleton(sp => new HttpClient { BaseAddress = new Uri("https://api.example") });
+			builder.Services.AddSingleton(sp => new HttpClient { BaseAddress = new Uri(Environment.GetEnvironmentVariable("PUNCH_API") ?? "https://api.example") });
 			builder.Services.AddBootstrapBlazor();
 			builder.Services.AddSingleton<ILocalStorageService, LocalStorageService>();
-			builder.Services.AddSingleton<MyToast>();
+			// Scoped, as the ToastService it shows toasts through is the one of the web view's components.
+			builder.Services.AddScoped<MyToast>();
 			builder.Services.AddSingleton<qcloud>();
 			builder.Services.AddSingleton<GlobalData>();
 			builder.Services.AddSingleton<ServerData>();
 			builder.Services.AddSingleton<XPrint>();
 			// Singleton, so every consumer shares the instance MainPage binds to.
-			builder.Services.AddSingleton<hyData.myInfo>();
+			builder.Services.AddSingleton<punch.Data.myInfo>();
 			builder.Services.AddSingleton<hyData.代码>();
 			// Transient: each resolution creates a new grClient, unlike the singletons above.
 			builder.Services.AddTransient<grClient>();

@@ -28,6 +28,7 @@ namespace Microsoft.Maui
 			DispatcherProvider.SetCurrent (new AndroidDispatcherProvider ());
 			Services = CreateMauiApp ().Services;
 			Application = Services.GetRequiredService<IApplication> ();
+			IPlatformApplication.Current = this;
 			base.OnCreate ();
 		}
 	}
