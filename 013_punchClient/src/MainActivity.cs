@@ -504,10 +504,10 @@ LaunchMode = LaunchMode.SingleInstance)]
         }
         private void Vibrate(int time)
         {
-            // Only a positive time triggers the call; the time value itself is not passed on.
+            // Only a positive time vibrates, for that many milliseconds.
             if (time > 0)
             {
-                ((Vibrator)GetSystemService(Context.VibratorService))?.Notify();
+                ((Vibrator)GetSystemService(Context.VibratorService))?.Vibrate(time);
             }
         }
     }

@@ -34,7 +34,11 @@ namespace punch.Client
 			builder.Services.AddSingleton<hyData.代码>();
 			// Transient: each resolution creates a new grClient, unlike the singletons above.
 			builder.Services.AddTransient<grClient>();
-            return builder.Build();
+			var app = builder.Build();
+			// BootstrapBlazor's helpers (editor items, display names) read the CacheManager that its
+			// ICacheManager service sets up; without a BootstrapBlazorRoot nothing else asks for it.
+			app.Services.GetRequiredService<ICacheManager>();
+			return app;
 		}
 	}
 }

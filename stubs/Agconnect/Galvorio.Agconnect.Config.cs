@@ -1,6 +1,8 @@
 // Stand-in for the vendor's app-connect core config (namespace Galvorio.Agconnect.Config, not in the repo
 // nor served), the members MainActivity calls. With no Java VM to hold it, a context's config is kept
-// here: OverlayWith keeps the stream that the config reads when a value is asked for (nothing asks here).
+// here: OverlayWith reads the JSON its stream gives (the app's agconnect-services.json) and keeps it for
+// the values asked of the config (nothing asks here).
+using System.Text.Json;
 using Android.Content;
 using Android.Runtime;
 
@@ -11,11 +13,22 @@ namespace Galvorio.Agconnect.Config
 	{
 		static readonly AGConnectServicesConfig config = new ();
 
-		public static AGConnectServicesConfig FromContext (Context context) => config;
+		Context context;
 
-		public LazyInputStream Overlay { get; private set; }
+		public static AGConnectServicesConfig FromContext (Context context)
+		{
+			config.context = context;
+			return config;
+		}
 
-		public void OverlayWith (LazyInputStream input) => Overlay = input;
+		public JsonDocument Overlay { get; private set; }
+
+		public void OverlayWith (LazyInputStream input)
+		{
+			using var stream = input.Get (context);
+			if (stream != null)
+				Overlay = JsonDocument.Parse (stream);
+		}
 	}
 
 	[Register ("com/galvorio/agconnect/config/LazyInputStream", DoNotGenerateAcw = true)]

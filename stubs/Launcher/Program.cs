@@ -2,7 +2,8 @@
 // the host's part and no more. As Android (the default) it creates the app's MainApplication and runs its
 // OnCreate, then MainActivity and its OnCreate; with --desktop it does the same without MainActivity, as
 // the desktop host ("win"). Then it makes the app's window (App → MainPage → its BlazorWebView), starts the
-// web view and prints the address to open in a browser.
+// web view and prints the address to open in a browser. As Android, the phone under it is the stand-in
+// in Phone.cs, whose touch screen and keys are the console's lines.
 using Android.Runtime;
 using Microsoft.AspNetCore.Components.WebView.Maui;
 using punch.Client;
@@ -17,6 +18,10 @@ namespace punch.Launcher
 			var window = 启动(args.Contains("--desktop"));
 			var webView = window.Page.GetVisualTreeDescendants().OfType<BlazorWebView>().First();
 			Console.WriteLine("punch.Client: open " + await webView.StartAsync());
+			while (Console.ReadLine() is { } line)
+			{
+				Phone.Input(line.Trim());
+			}
 			await Task.Delay(Timeout.Infinite);
 		}
 
@@ -33,7 +38,9 @@ namespace punch.Launcher
 			}
 			else
 			{
-				new MainActivity().PerformCreate(null);
+				Phone.Start();
+				Phone.Activity = new MainActivity();
+				Phone.Activity.PerformCreate(null);
 			}
 			return ((IApplication)app.Application).CreateWindow(new ActivationState(new MauiContext(app.Services))) as Window;
 		}

@@ -26,6 +26,7 @@ namespace Microsoft.Maui
 		public override void OnCreate ()
 		{
 			DispatcherProvider.SetCurrent (new AndroidDispatcherProvider ());
+			AndroidFileSystem.SetCurrent ();
 			Services = CreateMauiApp ().Services;
 			Application = Services.GetRequiredService<IApplication> ();
 			IPlatformApplication.Current = this;

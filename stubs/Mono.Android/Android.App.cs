@@ -1,9 +1,11 @@
-// Stand-in for Mono.Android's Android.App with no Java VM behind it (see Java.Interop.cs).
+// Stand-in for Mono.Android's Android.App with no Java VM behind it (see Java.Interop.cs): finishing an
+// activity and showing a dialog are Java calls, answered on the Java side by the device (stubs/Launcher).
 using System;
 using Android.Content;
 using Android.Content.PM;
 using Android.Runtime;
 using Android.Views;
+using Java.Interop;
 
 namespace Android.App
 {
@@ -30,13 +32,16 @@ namespace Android.App
 		// What the system does to start an activity, and to hand it the result of one it started.
 		public void PerformCreate (Android.OS.Bundle savedInstanceState) => OnCreate (savedInstanceState);
 		public void DispatchActivityResult (int requestCode, Result resultCode, Intent data) => OnActivityResult (requestCode, resultCode, data);
-		public virtual void Finish () { }
-		public virtual void FinishActivity (int requestCode) { }
+		public virtual void Finish () => JavaSide.Call ("android/app/Activity", "finish.()V", this);
+		public virtual void FinishActivity (int requestCode) => JavaSide.Call ("android/app/Activity", "finishActivity.(I)V", this, requestCode);
 	}
 
 	public partial class Application : Android.Content.Context
 	{
-		protected Application (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		protected Application (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { Context = this; }
+
+		/// <summary>The application's context.</summary>
+		public static Context Context { get; private set; }
 		public virtual void OnCreate () { }
 	}
 
@@ -61,12 +66,15 @@ namespace Android.App
 		public partial class Builder : Java.Lang.Object
 		{
 			public Builder (Context context) { }
-			public Builder SetTitle (string title) => this;
-			public Builder SetMessage (string message) => this;
-			public Builder SetNegativeButton (string text, EventHandler<DialogClickEventArgs> handler) => this;
-			public Builder SetPositiveButton (string text, EventHandler<DialogClickEventArgs> handler) => this;
-			// No screen shows the dialog, so no button is ever pressed.
-			public AlertDialog Show () => null;
+			// What the dialog shows, for the device that shows it.
+			public string Title { get; private set; }
+			public string Message { get; private set; }
+			public List<(string Text, EventHandler<DialogClickEventArgs> Click)> Buttons { get; } = new ();
+			public Builder SetTitle (string title) { Title = title; return this; }
+			public Builder SetMessage (string message) { Message = message; return this; }
+			public Builder SetNegativeButton (string text, EventHandler<DialogClickEventArgs> handler) { Buttons.Add ((text, handler)); return this; }
+			public Builder SetPositiveButton (string text, EventHandler<DialogClickEventArgs> handler) { Buttons.Add ((text, handler)); return this; }
+			public AlertDialog Show () => JavaSide.Call ("android/app/AlertDialog$Builder", "show.()Landroid/app/AlertDialog;", this) as AlertDialog;
 		}
 	}
 }

@@ -5,6 +5,7 @@ namespace Android.Content.Res
 
 	public sealed partial class AssetManager : Java.Lang.Object
 	{
-		public System.IO.Stream Open (string fileName) => null;
+		// The app's assets are the files of its Platforms/Android/Assets, which its build copies beside the program.
+		public System.IO.Stream Open (string fileName) => System.IO.File.OpenRead (System.IO.Path.Combine (System.AppContext.BaseDirectory, "Platforms", "Android", "Assets", fileName));
 	}
 }

@@ -12,11 +12,11 @@ namespace Android.Content
 		protected Context () { }
 		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		// Objects that Java would hand out come back null (see Java.Interop.cs).
-		public virtual Context ApplicationContext => null;
+		public virtual Context ApplicationContext => Android.App.Application.Context;
 		public virtual ContentResolver ContentResolver => null;
-		public virtual Android.Content.Res.AssetManager Assets => null;
-		public virtual Java.Lang.Object GetSystemService (string name) => null;
+		public virtual Android.Content.Res.AssetManager Assets { get; } = new ();
+		// The system services are the device's (see Java.Interop.cs).
+		public virtual Java.Lang.Object GetSystemService (string name) => Java.Interop.JavaSide.Call ("android/content/Context", "getSystemService.(Ljava/lang/String;)Ljava/lang/Object;", this, name) as Java.Lang.Object;
 	}
 
 	public abstract partial class ContentResolver : Java.Lang.Object { }

@@ -1,4 +1,4 @@
-// Stand-in for Mono.Android's Android.OS with no Java VM behind it: JNI calls return defaults (see Java.Interop.cs).
+// Stand-in for Mono.Android's Android.OS with no Java VM behind it: JNI calls reach the Java side (see Java.Interop.cs).
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -33,7 +33,10 @@ namespace Android.OS
 
 	public enum BuildVersionCodes { Tiramisu = 33 }
 
-	public abstract partial class Vibrator : Java.Lang.Object { }
+	public abstract partial class Vibrator : Java.Lang.Object
+	{
+		public abstract void Vibrate (long milliseconds);
+	}
 	public sealed partial class Parcel : Java.Lang.Object { }
 
 	[Flags]

@@ -1,4 +1,4 @@
-// Stand-in for Mono.Android's Android.Runtime with no Java VM behind it: JNI calls return defaults (see Java.Interop.cs).
+// Stand-in for Mono.Android's Android.Runtime with no Java VM behind it: JNI calls reach the Java side (see Java.Interop.cs).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -54,8 +54,9 @@ namespace Android.Runtime
 		public static void DeleteGlobalRef (IntPtr jobject) { }
 		public static void DeleteLocalRef (IntPtr jobject) { }
 		public static IntPtr ToLocalJniHandle (IJavaObject value) => IntPtr.Zero;
-		public static IntPtr NewString (string text) => IntPtr.Zero;
-		public static string GetString (IntPtr value, JniHandleOwnership transfer) => null;
+		// A Java string is the string itself on the Java side.
+		public static IntPtr NewString (string text) => JavaSide.Handle (text);
+		public static string GetString (IntPtr value, JniHandleOwnership transfer) => JavaSide.Object (value) as string;
 		public static IntPtr NewArray<T> (T[] array) => IntPtr.Zero;
 		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type = null) => null;
 		public static void CopyArray<T> (IntPtr src, T[] dest) { }

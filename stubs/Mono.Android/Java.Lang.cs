@@ -1,4 +1,4 @@
-// Stand-in for Mono.Android's Java.Lang with no Java VM behind it: JNI calls return defaults (see Java.Interop.cs).
+// Stand-in for Mono.Android's Java.Lang with no Java VM behind it: JNI calls reach the Java side (see Java.Interop.cs).
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -9,19 +9,17 @@ namespace Java.Lang
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Object", typeof (Object));
 
-		public Object () { }
-		public Object (IntPtr handle, JniHandleOwnership transfer) { Handle = handle; }
+		// An object the app makes is its own Java object; a peer made for a handle is that Java object's.
+		public Object () { Handle = JavaSide.Handle (this); }
+		public Object (IntPtr handle, JniHandleOwnership transfer) { SetHandle (handle, transfer); }
 		public IntPtr Handle { get; private set; }
 		public virtual JniPeerMembers JniPeerMembers => _members;
 		protected virtual IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected virtual Type ThresholdType => _members.ManagedPeerType;
-		protected void SetHandle (IntPtr value, JniHandleOwnership transfer) { Handle = value; }
+		protected void SetHandle (IntPtr value, JniHandleOwnership transfer) { Handle = value; JavaSide.Bind (value, this); }
 
-		// Only Java hands out handles, and without a VM there are none to wrap.
-		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject => null;
-		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject => null;
-
-		public void Notify () { }
+		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject => JavaSide.Object (handle) as T;
+		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject => JavaSide.Object (handle) as T;
 
 		public void Dispose () { Dispose (true); GC.SuppressFinalize (this); }
 		protected virtual void Dispose (bool disposing) { Handle = IntPtr.Zero; }

@@ -3,7 +3,8 @@
 // A request passes when its user is PRINTCLOUD_USER and sign == SHA1(user + PRINTCLOUD_KEY + timestamp);
 // the printers and orders it is sent are kept in memory, and each printed order is appended
 // (one JSON line: orderId, sn, kind, content, copies, time) to the file PRINTCLOUD_LABELS.
-// It prints every order when it arrives, so nothing waits in a printer's queue.
+// It prints every order when it arrives, so nothing waits in a printer's queue. The printers registered
+// at its start are PRINTCLOUD_PRINTERS (their sns, comma-separated), as the cloud's own console adds them.
 using Newtonsoft.Json;
 using YKPrintService.Util;
 using YKPrintService.VO;
@@ -22,6 +23,8 @@ public static class PrintCloud
         var printers = new Dictionary<string, AddPrinterRequestItem>();
         var voices = new Dictionary<string, int>();
         var orders = new List<Order>();
+        foreach (var sn in (app.Configuration["PRINTCLOUD_PRINTERS"] ?? "").Split(',', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries))
+            printers[sn] = new AddPrinterRequestItem { Sn = sn };
 
         ObjectRestResponse<object> 回复(object data) => new ObjectRestResponse<object> { Data = data };
         ObjectRestResponse<object> 拒绝(int code, string msg) => new ObjectRestResponse<object> { Code = code, Msg = msg };

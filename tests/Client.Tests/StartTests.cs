@@ -7,6 +7,7 @@ using Xunit;
 
 namespace Client.Tests
 {
+    [Collection("Android")]
     public class StartTests
     {
         [Fact]

@@ -242,6 +242,7 @@ namespace punch.Razor.Pages
                             g.me.NickName = c.NickName;
                             g.me.CorpName = c.CorpName;
                             g.me.CorpId = c.CorpId;
+                            g.getcloudprinter();
                             // TryAdd keeps any server already registered under this company id.
                             g.gdata.serverdata.TryAdd(g.me.CorpId, server);
                             await server.初始化数据(g);
