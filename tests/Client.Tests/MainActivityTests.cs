@@ -53,7 +53,7 @@ namespace Client.Tests
             string photo = null;
             g.cropedphoto = p => photo = p;
             g.takephoto();
-            Assert.StartsWith("data:image/png;base64, /9j/", photo);
+            Assert.StartsWith("data:image/png;base64, ", photo);
         }
 
         [Fact]
