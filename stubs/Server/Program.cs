@@ -1,9 +1,11 @@
 // Stands in for the punch backend (not in the repo): POST punch/dbput (grClient), the SignalR hub
 // /punchhub (代码), the company lookup api/workwx/getcorp (Account.Login) and the error log
-// api/workwx/errorlog (GlobalData.ProcError), on 127.0.0.1 (Urls in appsettings.json, --urls).
+// api/workwx/errorlog (GlobalData.ProcError), on 127.0.0.1 (Urls in appsettings.json, --urls); and, for the
+// object store that stubs/COSXML keeps in PUNCH_COS_DIR, its public address /cos/{bucket}/{key} (PUNCH_COS_URL).
 // Settings: PUNCH_SERVER_DATA (the data file), PUNCH_SERVER_SEED (the first data), PUNCH_SERVER_ERRORLOG.
 using System.Text.Json;
 using Microsoft.AspNetCore.SignalR;
+using Microsoft.Extensions.FileProviders;
 using punch.ClassLib;
 
 namespace punch.Server
@@ -43,6 +45,8 @@ namespace punch.Server
                 return Results.Ok();
             });
             app.MapHub<冲压Hub>("/punchhub");
+            var 对象 = Directory.CreateDirectory(builder.Configuration["PUNCH_COS_DIR"] ?? Path.Combine(Path.GetTempPath(), "punch-cos")).FullName;
+            app.UseStaticFiles(new StaticFileOptions { FileProvider = new PhysicalFileProvider(对象), RequestPath = "/cos" });
             return app;
         }
     }

@@ -233,7 +233,7 @@ namespace punch.Razor.Shared
                         b2.AddAttribute(141, "class", "p-2");
                         // COS image processing returns a 120-pixel-wide JPEG thumbnail instead of
                         // the full photo.
-                        b2.AddAttribute(142, "src", "https://photos.cos.example/" + file + "?imageMogr2/thumbnail/120x/format/jpg/interlace/0/quality/100");
+                        b2.AddAttribute(142, "src", (Environment.GetEnvironmentVariable("PUNCH_COS_URL") ?? "https://photos.cos.example") + "/" + file + "?imageMogr2/thumbnail/120x/format/jpg/interlace/0/quality/100");
                         b2.AddAttribute(143, "alt", "图片");
                         b2.CloseElement();
                     }

@@ -48,7 +48,7 @@ namespace punch.Razor.Shared
                 // gives "abc"; it is the key of the 不良图片 record.
                 string id = m.Split('/').Last().Replace(".png", "");
                 builder.OpenElement(11, "img");
-                builder.AddAttribute(12, "src", "https://files.example/" + m);
+                builder.AddAttribute(12, "src", (Environment.GetEnvironmentVariable("PUNCH_COS_URL") ?? "https://files.example") + "/" + m);
                 builder.AddAttribute(13, "class", "d-block w-100");
                 builder.AddAttribute(14, "alt", "...");
                 builder.CloseElement();

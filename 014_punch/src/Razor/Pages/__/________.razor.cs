@@ -304,7 +304,7 @@ namespace punch.Razor.Pages.加工
                         {
                             b.OpenElement(151, "img");
                             b.AddAttribute(152, "class", "p-2");
-                            b.AddAttribute(153, "src", $"https://photos.example/{v}?imageMogr2/thumbnail/120x/format/jpg/interlace/0/quality/100");
+                            b.AddAttribute(153, "src", $"{(Environment.GetEnvironmentVariable("PUNCH_COS_URL") ?? "https://photos.example")}/{v}?imageMogr2/thumbnail/120x/format/jpg/interlace/0/quality/100");
                             b.AddAttribute(154, "alt", "图片");
                             b.CloseElement();
                         }
