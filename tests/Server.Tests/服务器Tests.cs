@@ -46,8 +46,8 @@ public class 服务器Tests : IAsyncLifetime
         Assert.Equal("fenvevex", (await gr.putAsync<UserInfo>("getappuser", new j<string, string>(gr.me.UserId, "torrelio|x|ad"))).浏览器);
         var server = new ServerData(gr.gdata);
         await server.初始化数据(gr);
-        Assert.Equal("支架总成", server.parts["F-P-03"].PartName);
-        Assert.Contains("F-P-03", server.procs["F-PR-02"].PartOut.Keys);
+        Assert.Equal("支架总成", server.parts["FP03"].PartName);
+        Assert.Contains("FP03", server.procs["FPR02"].PartOut.Keys);
         Assert.True(server.libs.ContainsKey("完成品库") && server.machines.ContainsKey(1101) && server.users.ContainsKey("13800000000"));
     }
 

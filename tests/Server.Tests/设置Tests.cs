@@ -96,29 +96,29 @@ public class 设置Tests : IAsyncLifetime
     [Fact]
     public async Task 工程设置保存工程后初始化信息读到工序链()
     {
-        gr.put<int>("dbadd", new ap<string, BomPartModel>("BomPartModel", new BomPartModel { ProcPartId = "F-P-10", PartName = "支架总成检", LibraryName = "完成品库", CustomerId = "华东汽车", CarKind = "A1" }));
-        Assert.True((await gr.putAsync<BomProcInfo>("保存工程", new BomProcInfo { LineKind = "全检线", PartIn = { ["F-P-03"] = 1 } })).Expand);
-        var p = new BomProcInfo { ProcId = "F-PR-06", LineKind = "全检线", PartIn = { ["F-P-03"] = 1 }, Auxiliary = { ["F-P-04"] = 1 }, PartOut = { ["F-P-10"] = 1 }, Scraps = ["F-P-09"] };
+        gr.put<int>("dbadd", new ap<string, BomPartModel>("BomPartModel", new BomPartModel { ProcPartId = "FP10", PartName = "支架总成检", LibraryName = "完成品库", CustomerId = "华东汽车", CarKind = "A1" }));
+        Assert.True((await gr.putAsync<BomProcInfo>("保存工程", new BomProcInfo { LineKind = "全检线", PartIn = { ["FP03"] = 1 } })).Expand);
+        var p = new BomProcInfo { ProcId = "FPR06", LineKind = "全检线", PartIn = { ["FP03"] = 1 }, Auxiliary = { ["FP04"] = 1 }, PartOut = { ["FP10"] = 1 }, Scraps = ["FP09"] };
         Assert.False((await gr.putAsync<BomProcInfo>("保存工程", p)).Expand);
         var server = new ServerData(gr.gdata);
         await server.初始化不压缩数据(gr);
-        Assert.Equal(["F-PR-01", "F-PR-02", "F-PR-06"], server.bomtask["F-P-10"].Procs.Select(t => t.ProcId));
-        Assert.False(server.bomtask.ContainsKey("F-P-03"));
-        Assert.Equal(["F-PR-06"], server.procs["F-PR-02"].Next);
-        Assert.Equal(3, server.procs["F-PR-06"].ProcIndex);
-        Assert.Equal("F-PR-06", server.parts["F-P-10"].ProcId);
-        Assert.Equal(["F-PR-02", "F-PR-06"], server.parts["F-P-04"].NextProc);
-        Assert.Equal(3, (await gr.putAsync<BomTaskModel>("工序查看", "F-P-10")).Procs.Length);
+        Assert.Equal(["FPR01", "FPR02", "FPR06"], server.bomtask["FP10"].Procs.Select(t => t.ProcId));
+        Assert.False(server.bomtask.ContainsKey("FP03"));
+        Assert.Equal(["FPR06"], server.procs["FPR02"].Next);
+        Assert.Equal(3, server.procs["FPR06"].ProcIndex);
+        Assert.Equal("FPR06", server.parts["FP10"].ProcId);
+        Assert.Equal(["FPR02", "FPR06"], server.parts["FP04"].NextProc);
+        Assert.Equal(3, (await gr.putAsync<BomTaskModel>("工序查看", "FP10")).Procs.Length);
     }
 
     [Fact]
     public async Task 删除未用的工程后工序链复原()
     {
-        Assert.Equal(1, await gr.putAsync<int>("删除工程", "F-PR-02"));
-        Assert.Equal(["F-PR-01"], (await gr.putAsync<BomTaskModel>("工序查看", "F-P-02")).Procs.Select(t => t.ProcId));
-        Assert.Empty(gr.put<BomProcInfo[]>("dbget", "BomProcInfo").Single(p => p.ProcId == "F-PR-01").Next);
-        gr.put<int>("dbadd", new ap<string, PlanTaskModel>("PlanTaskModel", new PlanTaskModel { ProcId = "F-PR-01" }));
-        Assert.Equal(0, await gr.putAsync<int>("删除工程", "F-PR-01"));
+        Assert.Equal(1, await gr.putAsync<int>("删除工程", "FPR02"));
+        Assert.Equal(["FPR01"], (await gr.putAsync<BomTaskModel>("工序查看", "FP02")).Procs.Select(t => t.ProcId));
+        Assert.Empty(gr.put<BomProcInfo[]>("dbget", "BomProcInfo").Single(p => p.ProcId == "FPR01").Next);
+        gr.put<int>("dbadd", new ap<string, PlanTaskModel>("PlanTaskModel", new PlanTaskModel { ProcId = "FPR01" }));
+        Assert.Equal(0, await gr.putAsync<int>("删除工程", "FPR01"));
     }
 
     [Fact]
@@ -142,35 +142,35 @@ public class 设置Tests : IAsyncLifetime
         var part = new BomPartModel { PartName = "支撑", CustomerId = "华东汽车", CarKind = "A3", LibraryName = "半成品库" };
         await gr.putAsync<int>("新增部件", new ap<BomPartModel, string[]>(part, []));
         Assert.Equal(1, await gr.putAsync<int>("部件设置删除部件", part.ProcPartId));
-        Assert.Equal(0, await gr.putAsync<int>("部件设置删除部件", "F-P-02"));
+        Assert.Equal(0, await gr.putAsync<int>("部件设置删除部件", "FP02"));
     }
 
     [Fact]
     public async Task 出库容器设置只改容器()
     {
-        Assert.Equal(1, await gr.putAsync<int>("出库容器设置", new BomPartModel { ProcPartId = "F-P-03", PackQuantity = 50, BoxKind = "t7b", Stock = 999 }));
-        var p = gr.put<BomPartModel[]>("dbget", "BomPartModel").Single(p => p.ProcPartId == "F-P-03");
+        Assert.Equal(1, await gr.putAsync<int>("出库容器设置", new BomPartModel { ProcPartId = "FP03", PackQuantity = 50, BoxKind = "t7b", Stock = 999 }));
+        var p = gr.put<BomPartModel[]>("dbget", "BomPartModel").Single(p => p.ProcPartId == "FP03");
         Assert.Equal((50, "t7b", 120.0, "支架总成"), (p.PackQuantity, p.BoxKind, p.Stock, p.PartName));
     }
 
     [Fact]
     public async Task 分析测试按箱纠正期初并核对原料()
     {
-        Assert.Equal(["F-P-02", "F-P-04"], (await gr.putAsync<string[]>("产品库存合计对比")).Order());
+        Assert.Equal(["FP02", "FP04"], (await gr.putAsync<string[]>("产品库存合计对比")).Order());
         var 日报 = await gr.putAsync<日报统计[]>("期初纠正");
-        Assert.Equal([("F-P-02", -200.0), ("F-P-04", -4000.0)], 日报.Select(d => (d.ProcPartId, d.quantity)).Order());
+        Assert.Equal([("FP02", -200.0), ("FP04", -4000.0)], 日报.Select(d => (d.ProcPartId, d.quantity)).Order());
         Assert.Empty(await gr.putAsync<string[]>("产品库存合计对比"));
         Assert.Equal(1, await gr.putAsync<int>("纠正原料重量"));
         var 数量 = await gr.putAsync<Dictionary<string, double[]>>("初始化部件数量");
-        Assert.Equal([100, 2400, 2], [数量["F-P-02"][0], 数量["F-P-01"][0], 数量["F-P-01"][1]]);
+        Assert.Equal([100, 2400, 2], [数量["FP02"][0], 数量["FP01"][0], 数量["FP01"][1]]);
     }
 
     [Fact]
     public async Task 数据纠正按工程关联部件()
     {
         Assert.True(await gr.putAsync<int>("数据纠正") > 0);
-        var p = gr.put<BomPartModel[]>("dbget", "BomPartModel").Single(p => p.ProcPartId == "F-P-02");
-        Assert.Equal(["F-PR-01", "F-PR-02"], p.NextProc.Prepend(p.ProcId));
+        var p = gr.put<BomPartModel[]>("dbget", "BomPartModel").Single(p => p.ProcPartId == "FP02");
+        Assert.Equal(["FPR01", "FPR02"], p.NextProc.Prepend(p.ProcId));
         Assert.Equal(0, await gr.putAsync<int>("数据纠正"));
     }
 }
