@@ -175,14 +175,14 @@ namespace punch.Server
         public int 产品入库标签删除标签() => 删标签(参数<string>());
 
         /// <summary>
-        /// Object-store prefixes ("lots/{corp}/{编号}/") → the keys of their photos (*.png), read
+        /// Object-store prefixes ("lots/{corp}/{编号}/"), by the label's 编号 → the keys of their photos (*.png), read
         /// from the object-store stand-in's folder (PUNCH_COS_DIR, as stubs/COSXML keeps it).
         /// </summary>
         public Dictionary<string, string[]> 产品入库标签图片文件名()
         {
             var 根 = Environment.GetEnvironmentVariable("PUNCH_COS_DIR") ?? Path.Combine(Path.GetTempPath(), "punch-cos");
             var 桶 = Directory.Exists(根) ? Directory.GetDirectories(根) : [];
-            return (参数<string[]>() ?? []).Distinct().ToDictionary(k => k, k => 桶.Select(b => Path.Combine(b, k)).Where(Directory.Exists)
+            return (参数<string[]>() ?? []).Distinct().ToDictionary(k => Path.GetFileName(k.TrimEnd('/')), k => 桶.Select(b => Path.Combine(b, k)).Where(Directory.Exists)
                 .SelectMany(d => Directory.GetFiles(d, "*.png").Select(f => k + Path.GetFileName(f))).ToArray());
         }
 
