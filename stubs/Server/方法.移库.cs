@@ -167,7 +167,7 @@ namespace punch.Server
         /// </summary>
         string 作业(BoxModel b) => string.IsNullOrEmpty(b.Worker) ? 姓名(UserId) : b.Worker;
 
-        string 姓名(string id) => 库.设备.TryGetValue(id ?? "", out var d) ? d.UserName : id;
+        string 姓名(string id) => 库.设备.TryGetValue(id ?? "", out var d) ? d.UserName : "游客";
 
         /// <summary>
         /// The records of these kinds on the day (date) of a user ("" = everyone).
