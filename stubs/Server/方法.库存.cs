@@ -99,9 +99,11 @@ namespace punch.Server
         }
 
         /// <summary>
-        /// The part's own-area stock at the start of a day: Stock less what the records since then changed.
+        /// The part's own-area stock at the start of a day: Stock less what the records since then changed
+        /// and the coils received since then.
         /// </summary>
-        internal double 期初(BomPartModel p, DateTime 日) => p.Stock - 公司.表<StockIOModel>().Values.Where(io => io.Time >= 日.Date).Sum(io => 本区变动(io, p));
+        internal double 期初(BomPartModel p, DateTime 日) => p.Stock - 公司.表<StockIOModel>().Values.Where(io => io.Time >= 日.Date).Sum(io => 本区变动(io, p))
+            - 公司.表<BomCoil>().Values.Where(c => c.ProcPartId == p.ProcPartId && c.InTime >= 日.Date).Sum(c => c.Weight);
 
         /// <summary>
         /// Books a record: the stock it names changes and the record is kept.

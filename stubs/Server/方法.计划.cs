@@ -117,32 +117,44 @@ namespace punch.Server
         /// ProcId → strokes to make the pieces needed of each part, by the BOM: the process that
         /// outputs the part runs need ÷ its output (rounded up); each process before one, as
         /// grClient.填充前工程计划数量: plan × in ÷ out − that part's stock, the largest need kept.
+        /// Each need is worked out in turn and the strokes summed; a part's stock (余: what the needs
+        /// before left of it, shared by the caller's calls) goes to the first needs that take it.
         /// </summary>
-        Dictionary<string, int> 工程计划(IEnumerable<(string 部件, int 数量)> 需求)
+        Dictionary<string, int> 工程计划(IEnumerable<(string 部件, int 数量)> 需求, Dictionary<string, int> 余 = null)
         {
             var procs = 公司.表<BomProcInfo>().Values.ToArray();
             var r = new Dictionary<string, int>();
+            var (用, 总) = (new Dictionary<string, int>(), new Dictionary<string, int>());
+            余 ??= [];
             void 排(BomProcInfo b, int q)
             {
                 if (q <= r.GetValueOrDefault(b.ProcId)) return;
                 r[b.ProcId] = q;
                 foreach (var i in b.PartIn)
                     foreach (var a in procs.Where(p => p.PartOut.ContainsKey(i.Key)))
-                        排(a, q * i.Value / a.PartOut[i.Key] - (int)部件(i.Key).Stock);
+                    {
+                        用[i.Key] = Math.Max(用.GetValueOrDefault(i.Key), q * i.Value / a.PartOut[i.Key]);
+                        排(a, q * i.Value / a.PartOut[i.Key] - 余.GetValueOrDefault(i.Key, (int)部件(i.Key).Stock));
+                    }
             }
             foreach (var (部件号, n) in 需求)
+            {
+                (r, 用) = ([], []);
                 foreach (var b in procs.Where(p => p.PartOut.ContainsKey(部件号)).Take(1))
                     排(b, (n + b.PartOut[部件号] - 1) / b.PartOut[部件号]);
-            return r;
+                foreach (var (k, u) in 用) 余[k] = Math.Max(0, 余.GetValueOrDefault(k, (int)部件(k).Stock) - u);
+                foreach (var (k, q) in r) 总[k] = 总.GetValueOrDefault(k) + q;
+            }
+            return 总;
         }
 
         /// <summary>
         /// A plan's tasks into the pool.
         /// </summary>
-        int 排产(PlanModel plan)
+        int 排产(PlanModel plan, Dictionary<string, int> 余 = null)
         {
             var n = 0;
-            foreach (var (procId, q) in 工程计划([(plan.ProcPartId, plan.PlanQuantity)]))
+            foreach (var (procId, q) in 工程计划([(plan.ProcPartId, plan.PlanQuantity)], 余))
             {
                 var proc = 公司.表<BomProcInfo>()[procId];
                 var p = 部件(proc.PartOut.First().Key);
@@ -167,9 +179,10 @@ namespace punch.Server
         /// </summary>
         public PlanTaskModel[] autoaddplan()
         {
-            foreach (var plan in 公司.表<PlanModel>().Values.Where(p => p.Status == "计算").ToArray())
+            var 余 = new Dictionary<string, int>();
+            foreach (var plan in 公司.表<PlanModel>().Values.Where(p => p.Status == "计算").OrderBy(p => p.PlanDate).ToArray())
             {
-                排产(plan);
+                排产(plan, 余);
                 plan.Status = "计划";
                 更新(plan);
             }
