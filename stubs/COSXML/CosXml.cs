@@ -44,6 +44,7 @@ namespace COSXML
 
         public CosResult PutObject(PutObjectRequest request)
         {
+            if (request.data == null) throw new CosClientException("InvalidArgument: data = null");
             Directory.CreateDirectory(Path.GetDirectoryName(file(request)));
             File.WriteAllBytes(file(request), request.data);
             return new CosResult { httpMessage = "OK" };
@@ -51,7 +52,7 @@ namespace COSXML
 
         public CosResult DeleteObject(DeleteObjectRequest request)
         {
-            File.Delete(file(request));
+            if (File.Exists(file(request))) File.Delete(file(request));
             return new CosResult { httpMessage = "No Content" };
         }
 
