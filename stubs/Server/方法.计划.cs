@@ -117,8 +117,9 @@ namespace punch.Server
         /// ProcId → strokes to make the pieces needed of each part, by the BOM: the process that
         /// outputs the part runs need ÷ its output (rounded up); each process before one, as
         /// grClient.填充前工程计划数量: plan × in ÷ out − that part's stock, the largest need kept.
-        /// Each need is worked out in turn and the strokes summed; a part's stock (余: what the needs
-        /// before left of it, shared by the caller's calls) goes to the first needs that take it.
+        /// Each need is worked out in turn and the strokes summed; a part's stock (余: what its own
+        /// orders and the needs before left of it, shared by the caller's calls) goes to the first
+        /// needs that take it.
         /// </summary>
         Dictionary<string, int> 工程计划(IEnumerable<(string 部件, int 数量)> 需求, Dictionary<string, int> 余 = null)
         {
@@ -179,7 +180,7 @@ namespace punch.Server
         /// </summary>
         public PlanTaskModel[] autoaddplan()
         {
-            var 余 = new Dictionary<string, int>();
+            var 余 = 订单计划(DateTime.Today).ToDictionary(m => m.ProcPartId, m => Math.Max(0, m.结存.Min()));
             foreach (var plan in 公司.表<PlanModel>().Values.Where(p => p.Status == "计算").OrderBy(p => p.PlanDate).ToArray())
             {
                 排产(plan, 余);
@@ -305,7 +306,7 @@ namespace punch.Server
         /// <summary>
         /// The strokes each process must run for the orders beyond stock.
         /// </summary>
-        Dictionary<string, int> 订单工程计划() => 工程计划(订单合计().Select(o => (o.Key, o.Value - (int)部件(o.Key).Stock)));
+        Dictionary<string, int> 订单工程计划() => 工程计划(订单合计().Select(o => (o.Key, o.Value - (int)部件(o.Key).Stock)), 订单合计().ToDictionary(o => o.Key, o => Math.Max(0, (int)部件(o.Key).Stock - o.Value)));
 
         /// <summary>
         /// First processes whose raw material (their first input, which no process makes) runs
