@@ -175,8 +175,9 @@ namespace punch.Server
         public int 产品入库标签删除标签() => 删标签(参数<string>());
 
         /// <summary>
-        /// Object-store prefixes ("lots/{corp}/{编号}/"), by the label's 编号 → the keys of their photos (*.png), read
-        /// from the object-store stand-in's folder (PUNCH_COS_DIR, as stubs/COSXML keeps it).
+        /// Object-store prefixes ("lots/{corp}/{编号}/"), answered by the label's 编号 → the keys of
+        /// their photos (*.png), read from the object-store stand-in's folder (PUNCH_COS_DIR, as
+        /// stubs/COSXML keeps it).
         /// </summary>
         public Dictionary<string, string[]> 产品入库标签图片文件名()
         {
