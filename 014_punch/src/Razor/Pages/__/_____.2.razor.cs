@@ -322,7 +322,7 @@ namespace punch.Razor.Pages.加工
                 finish.LineKind = part.LibraryName + " " + part.ProductKind;
 
                 finish.ProcId = "";
-                finish.Finishes = new List<punch.ClassLib.FinishItem>() { new punch.ClassLib.FinishItem() { ProcPartId = e.ProcPartId, Quantity = e.Quantity } };
+                finish.Finishes = new List<punch.ClassLib.FinishItem>() { new punch.ClassLib.FinishItem() { ProcPartId = e.ProcPartId, Quantity = e.Quantity, Scale = 1 } };
 
                 var re2 = await g.putAsync<punch.ClassLib.FinishModel[]>("外加工入库清单", new aq<string, DateTime>(finish.TaskId, finish.CreateTime));
                 finished = re2;
