@@ -166,7 +166,7 @@ namespace punch.Razor.Pages.Plan
                             Model = dragmodel,
                             ItemsPerRow = 3,
                             OnCloseAsync = () => { return Task.CompletedTask; },
-                            OnSaveAsync = () =>
+                            OnEditAsync = c =>
                             {
                                 // The task lists are reloaded only when the server reports a
                                 // positive result. Returning false keeps the dialog open.
@@ -382,7 +382,7 @@ namespace punch.Razor.Pages.Plan
                     Class="dl-addplan",
                     IsScrolling=true,
                     OnCloseAsync = () => { return Task.CompletedTask; },
-                    OnSaveAsync = () =>
+                    OnEditAsync = c =>
                     {
                         var r = g.put<int>("addplanfree", nplanmodel);
                         if (r > 0)
