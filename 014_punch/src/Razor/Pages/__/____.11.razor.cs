@@ -509,9 +509,11 @@ namespace punch.Razor.Pages.加工
         void startfinish()
         {
             // Hands the chosen task to g.me, where the stock-in view (M.PlanFinish) reads it, and
-            // the current filter to the shared server state, where this page restores it from.
+            // the task and current filter to the shared server state, where this page restores the
+            // filter from and M.PlanFinish's back arrow sees it was opened from here.
             g.me.IsHome = false;
             g.me.selectedtask = selectedtask;
+            g.server.selectedtask = selectedtask;
             g.server.finish = finish;
             g.me.NavName = "排产信息-产品入库";
             g.me.render?.Invoke("M.PlanFinish");
