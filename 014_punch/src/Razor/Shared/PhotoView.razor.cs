@@ -58,7 +58,7 @@ namespace punch.Razor.Shared
                 builder.OpenElement(18, "div");
                 // This is one lookup per photo on every render, and a photo with no record simply
                 // shows no defect names.
-                var pic = g.put<不良图片>("dbgetbykey", ("不良图片", id));
+                var pic = g.put<不良图片>("dbgetbykey", new r<string, string>("不良图片", id));
                 if (pic != null)
                 {
                     foreach (var f in pic.不良)
@@ -100,7 +100,7 @@ namespace punch.Razor.Shared
         {
             if (qq.delaiimage(url))
             {
-                g.put<int>("dbdel", ("不良图片", id));
+                g.put<int>("dbdel", new ap<string, string>("不良图片", id));
             }
         }
 
