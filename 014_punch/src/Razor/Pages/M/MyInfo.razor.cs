@@ -384,9 +384,9 @@ namespace punch.Razor.Pages.M
             // values, and this method does not trigger a re-render.
             if (g.me.Idiom == "Phone")
             {
-                // The second tuple item joins the manufacturer into a fixed pattern. For
+                // Brand joins the manufacturer into a fixed pattern. For
                 // Manufacturer "X" it is "torrelio|X|ad".
-                var u = g.put<UserInfo>("getappuser", (g.me.UserId, "torrelio|" + g.me.Manufacturer + "|ad"));
+                var u = g.put<UserInfo>("getappuser", new j<string, string>(g.me.UserId, "torrelio|" + g.me.Manufacturer + "|ad"));
                 g.me.NickName = u.UserName;
                 // The corp id comes from the returned user's 浏览器 field, and the corp name from
                 // 公司名称.
