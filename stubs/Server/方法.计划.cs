@@ -310,13 +310,21 @@ namespace punch.Server
 
         /// <summary>
         /// First processes whose raw material (their first input, which no process makes) runs
-        /// short of the orders: PlanQuantity is the shortfall.
+        /// short of the orders: PlanQuantity is the shortfall (the material's stock, 余, goes to the
+        /// first processes that take it).
         /// </summary>
         public BomTaskProc[] 采购测算采购警告()
         {
             var procs = 公司.表<BomProcInfo>();
+            var 余 = new Dictionary<string, int>();
             return 订单工程计划().Select(r => (p: procs[r.Key], q: r.Value)).Where(r => r.p.PartIn.Count > 0 && !procs.Values.Any(a => a.PartOut.ContainsKey(r.p.PartIn.First().Key)))
-                .Select(r => new BomTaskProc(r.p) { PlanQuantity = r.q * r.p.PartIn.First().Value - (int)部件(r.p.PartIn.First().Key).Stock })
+                .Select(r =>
+                {
+                    var (料, 需) = (r.p.PartIn.First().Key, r.q * r.p.PartIn.First().Value);
+                    var 有 = 余.GetValueOrDefault(料, (int)部件(料).Stock);
+                    余[料] = Math.Max(0, 有 - 需);
+                    return new BomTaskProc(r.p) { PlanQuantity = 需 - 有 };
+                })
                 .Where(r => r.PlanQuantity > 0).ToArray();
         }
 

@@ -26,10 +26,10 @@ namespace punch.Razor.Pages.Plan
                         List<tasklist> daylist = new List<tasklist>();
                         for (int i = 0; i < order.Plan.Length; i++)
                         {
-                            // Slot i of the order quantities belongs to today plus i days, so the
-                            // array is taken to start today. The loop is bounded by Plan.Length
-                            // but reads 数量, so both arrays must be at least that long.
-                            daylist.Add(new tasklist { date = DateTime.Today.AddDays(i), plan = order.数量[i] });
+                            // Slot i of the order quantities belongs to days[i], counted from the
+                            // first column, the day 计划列表 was asked from. The loop is bounded by
+                            // Plan.Length but reads 数量, so both arrays must be at least that long.
+                            daylist.Add(new tasklist { date = order.days[i], plan = order.数量[i] });
                         }
                         // The first date on or after the task's end time that has a positive order
                         // quantity is shown. EndTime is compared with its time of day, so a task
