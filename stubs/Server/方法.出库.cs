@@ -45,12 +45,12 @@ namespace punch.Server
 
         /// <summary>
         /// A line typed in on the desktop: it is given a box id of its own. BoxId "" = failure (no
-        /// such note, or it is confirmed).
+        /// such note, it is confirmed, or the line's Id is already held).
         /// </summary>
         public DeliveryDetail 出库单添加明细()
         {
             var d = 参数<DeliveryDetail>();
-            if (!可改(d.DeliveryId)) return new DeliveryDetail();
+            if (!可改(d.DeliveryId) || 公司.表<DeliveryDetail>().ContainsKey(d.Id ?? "")) return new DeliveryDetail();
             d.BoxId = "DB" + d.Id[..10].ToUpper();
             更新(d);
             return d;

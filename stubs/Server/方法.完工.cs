@@ -58,7 +58,7 @@ namespace punch.Server
         public 产品Model[] MFinish_productlist()
         {
             var 入 = 公司.表<BomProcInfo>().TryGetValue(参数<string>() ?? "", out var proc) ? proc.PartIn.Keys.ToArray() : [];
-            return 公司.表<产品Model>().Values.Where(l => 入.Contains(l.品号)).OrderBy(l => l.生产日期).ToArray();
+            return 带照片(公司.表<产品Model>().Values.Where(l => 入.Contains(l.品号)).OrderBy(l => l.生产日期));
         }
 
         /// <summary>
@@ -67,7 +67,7 @@ namespace punch.Server
         public 产品Model[] Mfinish_lables()
         {
             var a = 参数<string[]>() ?? [];
-            return 标签(a.FirstOrDefault() ?? "").Where(l => l.捆包号 == (a.ElementAtOrDefault(1) ?? "")).ToArray();
+            return 带照片(标签(a.FirstOrDefault() ?? "").Where(l => l.捆包号 == (a.ElementAtOrDefault(1) ?? "")));
         }
 
         public int Mfinish_addlabel()
@@ -151,7 +151,7 @@ namespace punch.Server
             return n;
         }
 
-        public 产品Model[] 产品入库标签组件获取标签列表() => 标签(参数<string>()).ToArray();
+        public 产品Model[] 产品入库标签组件获取标签列表() => 带照片(标签(参数<string>()));
 
         public int 产品入库标签组件生成标签() => 完工标签(参数<FinishModel>());
 
@@ -176,16 +176,25 @@ namespace punch.Server
 
         /// <summary>
         /// Object-store prefixes ("lots/{corp}/{编号}/"), answered by the label's 编号 → the keys of
-        /// their photos (*.png), read from the object-store stand-in's folder (PUNCH_COS_DIR, as
-        /// stubs/COSXML keeps it).
+        /// their photos.
         /// </summary>
-        public Dictionary<string, string[]> 产品入库标签图片文件名()
+        public Dictionary<string, string[]> 产品入库标签图片文件名() => (参数<string[]>() ?? []).Distinct().ToDictionary(k => Path.GetFileName(k.TrimEnd('/')), 照片);
+
+        /// <summary>
+        /// The keys of the photos (*.png) under an object-store prefix, read from the object-store
+        /// stand-in's folder (PUNCH_COS_DIR, as stubs/COSXML keeps it).
+        /// </summary>
+        static string[] 照片(string k)
         {
             var 根 = Environment.GetEnvironmentVariable("PUNCH_COS_DIR") ?? Path.Combine(Path.GetTempPath(), "punch-cos");
             var 桶 = Directory.Exists(根) ? Directory.GetDirectories(根) : [];
-            return (参数<string[]>() ?? []).Distinct().ToDictionary(k => Path.GetFileName(k.TrimEnd('/')), k => 桶.Select(b => Path.Combine(b, k)).Where(Directory.Exists)
-                .SelectMany(d => Directory.GetFiles(d, "*.png").Select(f => k + Path.GetFileName(f))).ToArray());
+            return 桶.Select(b => Path.Combine(b, k)).Where(Directory.Exists).SelectMany(d => Directory.GetFiles(d, "*.png").Select(f => k + Path.GetFileName(f))).ToArray();
         }
+
+        /// <summary>
+        /// The labels, each with the keys of its photos (lots/{corp}/{编号}/).
+        /// </summary>
+        产品Model[] 带照片(IEnumerable<产品Model> ls) => ls.Select(l => { l.photos = 照片($"lots/{CorpId}/{l.编号}/"); return l; }).ToArray();
 
         public int finishlabelscreate() => 产品入库标签组件生成标签();
 

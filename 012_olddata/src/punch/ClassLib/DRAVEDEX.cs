@@ -137,7 +137,7 @@ namespace punch.ClassLib
         /// <summary>
         /// A public field marked NotMapped: it is not stored with the product.
         /// </summary>
-        [NotMapped]
+        [NotMapped, System.Text.Json.Serialization.JsonInclude]
         public string[] photos = new string[0];
         /// <summary>
         /// These display fields are not stored. They default to empty strings so they are non-null

@@ -123,6 +123,8 @@ namespace punch.Razor.Pages.M
                 var __ = current.CustomerId;
                 current = new DeliveryModel
                 { CreateTime = date, 交货日期 = _, CustomerId = __ };
+                imagebyte = null;
+                deliveryimg = "";
                 isedit = false;
                 fillmaster();
             }

@@ -243,6 +243,8 @@ namespace punch.Razor.Pages.设置
             // Only libraries with Kind 1 are offered. Value and Text are both the library name,
             // which is what selectedlibs and LibraryName are compared with.
             items = g.server.libs.Values.Where(p => p.Kind == 1).Select((p, idx) => new SelectedItem { Value = p.Library, Text = p.Library }).ToArray();
+            // The part setter ran before items existed; run it again so the part's areas are ticked.
+            if (_part != null) { var p = _part; _part = null; part = p; }
             base.OnInitialized();
         }
 
