@@ -50,8 +50,8 @@ namespace punch.Server
         public DeliveryDetail 出库单添加明细()
         {
             var d = 参数<DeliveryDetail>();
-            if (!可改(d.DeliveryId) || 公司.表<DeliveryDetail>().ContainsKey(d.Id ?? "")) return new DeliveryDetail();
             d.BoxId = "DB" + d.Id[..10].ToUpper();
+            if (!可改(d.DeliveryId) || !公司.表<DeliveryDetail>().TryAdd(d.Id, d)) return new DeliveryDetail();
             更新(d);
             return d;
         }

@@ -93,14 +93,15 @@ namespace punch.Razor.Shared
             files = qq.getfiles($"lots/{g.me.CorpId}/{lot}/");
         }
         /// <summary>
-        /// The database record is removed only after the cloud delete succeeds; files is not
-        /// refreshed, so the deleted photo stays listed until the view is opened again.
+        /// The database record is removed only after the cloud delete succeeds, and the deleted
+        /// photo then leaves the list.
         /// </summary>
         private void photodel(string url, string id)
         {
             if (qq.delaiimage(url))
             {
                 g.put<int>("dbdel", new ap<string, string>("不良图片", id));
+                files = files.Where(f => f != url).ToArray();
             }
         }
 

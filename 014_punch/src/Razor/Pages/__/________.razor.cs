@@ -357,15 +357,15 @@ namespace punch.Razor.Pages.加工
                 builder.OpenComponent<UploadPhoto>(176);
                 builder.AddAttribute(177, "lot", procphoto);
                 builder.AddAttribute(178, "photo", photo);
-                // Closing the upload returns to the list. The photo list is not reloaded here.
-                builder.AddAttribute(179, "Callback", EventCallback.Factory.Create<产品Model>(this, () => { showuploadphoto = false; }));
+                // Closing the upload returns to the list and reloads it with its photos.
+                builder.AddAttribute(179, "Callback", EventCallback.Factory.Create<产品Model>(this, () => { showuploadphoto = false; fillproductlist(); }));
                 builder.CloseComponent();
             }
             if (viewphoto)
             {
                 builder.OpenComponent<PhotoView>(180);
                 builder.AddAttribute(181, "lot", viewphotoid);
-                builder.AddAttribute(182, "Callback", EventCallback.Factory.Create<string>(this, () => { viewphoto = false; }));
+                builder.AddAttribute(182, "Callback", EventCallback.Factory.Create<string>(this, () => { viewphoto = false; fillproductlist(); }));
                 builder.CloseComponent();
             }
             if (打印预览)
