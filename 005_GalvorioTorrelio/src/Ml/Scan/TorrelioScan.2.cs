@@ -311,14 +311,14 @@ namespace  Galvorio.Torrelio.Ml.Scan
                 /// The result is typed as Java.Lang.Enum and must be cast to ADDRESS_TYPE. Java's
                 /// Enum.valueOf throws for a name that matches no constant.
                 /// </summary>
-                [Register ("valueOf", "(Ljava/lang/String;)Ljava/lang/Enum;", "")]
+                [Register ("valueOf", "(Ljava/lang/String;)Lcom/galvorio/torrelio/ml/scan/TorrelioScan$AddressInfo$ADDRESS_TYPE;", "")]
                 public static new unsafe Java.Lang.Enum? ValueOf (string? p0)
                 {
                     IntPtr native_p0 = JNIEnv.NewString (p0);
                     try {
                         JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                         __args [0] = new JniArgumentValue (native_p0);
-                        var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Ljava/lang/Enum;", __args);
+                        var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/galvorio/torrelio/ml/scan/TorrelioScan$AddressInfo$ADDRESS_TYPE;", __args);
                         return GetObject<Java.Lang.Enum> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
                     } finally {
                         // The string's local reference is deleted even when valueOf throws.

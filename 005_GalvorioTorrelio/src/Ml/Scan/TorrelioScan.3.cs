@@ -258,14 +258,14 @@ namespace Galvorio.Torrelio.Ml.Scan
 				/// This returns the base Enum type, so callers must cast the result. An unknown
 				/// name makes the Java method throw, which surfaces as a Java exception.
 				/// </summary>
-				[Register ("valueOf", "(Ljava/lang/String;)Ljava/lang/Enum;", "")]
+				[Register ("valueOf", "(Ljava/lang/String;)Lcom/galvorio/torrelio/ml/scan/TorrelioScan$WiFiConnectionInfo$CIPHER_MODE;", "")]
 				public static unsafe Java.Lang.Enum ValueOf (string p0)
 				{
 					IntPtr local_p0 = JNIEnv.NewString (p0);
 					try {
 						JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 						__args [0] = new JniArgumentValue (local_p0);
-						var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Ljava/lang/Enum;", __args);
+						var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/galvorio/torrelio/ml/scan/TorrelioScan$WiFiConnectionInfo$CIPHER_MODE;", __args);
 						return global::Java.Lang.Object.GetObject<Java.Lang.Enum> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 					} finally {
 						JNIEnv.DeleteLocalRef (local_p0);
