@@ -14,7 +14,6 @@ namespace punch.ClassLib
         public enum_worker Worker { get; set; }
         public int BoxQuantity { get; set; }
         public int ContentQuantity { get; set; }
-        [StringLength(50)]
         public int OrderId { get; set; }
         [DataType(DataType.Date)]
         public DateTime ProcDate { get; set; } = DateTime.Today;
