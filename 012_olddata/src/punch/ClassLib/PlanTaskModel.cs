@@ -225,7 +225,7 @@ public class PlanTaskModel : INotifyPropertyChanged
         Efficiency = t.Efficiency < 2 ? PlanQuantity : t.Efficiency;
         // Start is the end minus the production hours. Example: end 10:00 with 400 at 100 per hour
         // starts at 06:00.
-        PlanStart = EndTime.AddHours(-(double)PlanQuantity / Efficiency);
+        PlanStart = EndTime.AddHours(Efficiency == 0 ? 0 : -(double)PlanQuantity / Efficiency);
         StartTime = PlanStart;
         ResourceIds = new int[0];
     }
