@@ -113,7 +113,9 @@ public class JsStorageService : ILocalStorageService
 
     public T GetItem<T>(string key)
     {
-        string r = js.InvokeAsync<string>("localStorage.getItem", key).Result;
+        string r = js is IJSInProcessRuntime ip
+            ? ip.Invoke<string>("localStorage.getItem", key)
+            : js.InvokeAsync<string>("localStorage.getItem", key).Result;
 
         return string.IsNullOrEmpty(r) ? default : JsonDeserialize<T>(r);
     }
@@ -127,7 +129,9 @@ public class JsStorageService : ILocalStorageService
 
     public bool ContainKey(string key)
     {
-        return js.InvokeAsync<bool>("localStorage.hasOwnProperty", key).Result;
+        return js is IJSInProcessRuntime ip
+            ? ip.Invoke<bool>("localStorage.hasOwnProperty", key)
+            : js.InvokeAsync<bool>("localStorage.hasOwnProperty", key).Result;
     }
 
     public bool DelItem(string key)
@@ -136,6 +140,8 @@ public class JsStorageService : ILocalStorageService
         return true;
     }
 
-    public string GetAgent() => js.InvokeAsync<string>("zz.getAgent").Result;
+    public string GetAgent() => js is IJSInProcessRuntime ip
+        ? ip.Invoke<string>("zz.getAgent")
+        : js.InvokeAsync<string>("zz.getAgent").Result;
 
 }
