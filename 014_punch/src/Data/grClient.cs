@@ -78,12 +78,13 @@ namespace punch.Data
             {
                 me.loading = true;
 
-                // Both ids are required before any request is sent.
+                // Both ids are required before any request is sent, except the company id for
+                // getappuser, which is the call that obtains it.
                 if (string.IsNullOrEmpty(me.UserId))
                 {
                     throw new Exception("设备编号不能空");
                 }
-                if (string.IsNullOrEmpty(me.CorpId))
+                if (string.IsNullOrEmpty(me.CorpId) && method != "getappuser")
                 {
                     throw new Exception("公司编号不能空");
                 }
@@ -135,6 +136,10 @@ namespace punch.Data
         public async Task<bool> getappuser()
         {
             var user=await putAsync<punch.ClassLib.UserInfo>("getappuser", new { UserId = me.UserId, Brand = me.Manufacturer + "|" + me.Manufacturer + "|ad" });
+            if (user == null)
+            {
+                return false;
+            }
             me.NickName = user.UserName;
             me.CorpId = user.浏览器;
             me.CorpName = user.公司名称;
