@@ -236,41 +236,48 @@ namespace punch.Razor.Pages.Account
         private async Task login_click()
         {
             g.me.loading = true;
-            // Both phone and password must be non-blank before the server is called; otherwise the
-            // click does nothing more.
-            if (user.手机号.Cut() != "" && user.密码.Cut(10) != "")
+            try
             {
-                // The device id stored under "punchid" is sent with the credentials.
-                user.移动设备 = await g.localStorage.GetItemAsync<string>("punchid");
-                var re = await g.putAsync<hyData.UserInfoModel>("userlogin", user);
-                // A null reply means the server rejected the phone/password pair.
-                if (re != null)
+                // Both phone and password must be non-blank before the server is called; otherwise the
+                // click does nothing more.
+                if (user.手机号.Cut() != "" && user.密码.Cut(10) != "")
                 {
-
-                    g.me.NickName = re.姓名;
-                    g.me.role = re.角色;
-                    g.me.应用 = "punch";
-                    // The whole user state is saved only when "remember me" is ticked, after name
-                    // and role have been filled in.
-                    if (g.me.记住我)
-                        await g.localStorage.SetItemAsync<punch.Data.myInfo>("punchinfo", g.me);
-                    // Desktop users are switched to IndexPC through the render callback; phone
-                    // users stay where they are.
-                    if (g.me.Idiom != "Phone")
+                    // The device id stored under "punchid" is sent with the credentials.
+                    user.移动设备 = await g.localStorage.GetItemAsync<string>("punchid");
+                    var re = await g.putAsync<hyData.UserInfoModel>("userlogin", user);
+                    // A null reply means the server rejected the phone/password pair.
+                    if (re != null)
                     {
-                        // fromlogin marks that IndexPC was reached by signing in.
-                        g.me.fromlogin = true;
-                        g.me.render?.Invoke("IndexPC");
+
+                        g.me.NickName = re.姓名;
+                        g.me.role = re.角色;
+                        g.me.应用 = "punch";
+                        // The whole user state is saved only when "remember me" is ticked, after name
+                        // and role have been filled in.
+                        if (g.me.记住我)
+                            await g.localStorage.SetItemAsync<punch.Data.myInfo>("punchinfo", g.me);
+                        // Desktop users are switched to IndexPC through the render callback; phone
+                        // users stay where they are.
+                        if (g.me.Idiom != "Phone")
+                        {
+                            // fromlogin marks that IndexPC was reached by signing in.
+                            g.me.fromlogin = true;
+                            g.me.render?.Invoke("IndexPC");
+                        }
+
+
+                    }
+                    else
+                    {
+                        g.alert("错误", "无效用户或者密码");
                     }
 
 
                 }
-                else
-                {
-                    g.alert("错误", "无效用户或者密码");
-                }
-
-
+            }
+            finally
+            {
+                g.me.loading = false;
             }
         }
     }
