@@ -17,8 +17,8 @@ namespace punch.Razor.Pages
     {
 
         /// <summary>
-        /// Set only when accepting the privacy policy fails. It draws an overlay over whichever
-        /// layout is showing.
+        /// Set when accepting the privacy policy or the first-render load fails. It draws an
+        /// overlay over whichever layout is showing.
         /// </summary>
         private bool neterr;
         /// <summary>
@@ -257,6 +257,7 @@ namespace punch.Razor.Pages
                 }
                 catch
                 {
+                    neterr = true;
                     await InvokeAsync(StateHasChanged);
                 }
             }
