@@ -132,11 +132,12 @@ public class CoilInput : ComponentBase
             {
                 case "new":
                     {
-                        // The selected row is reused with only PackNo cleared. Its other fields
+                        // A copy of the selected row is used with only PackNo cleared. Its other fields
                         // prefill the new entry, so several packs of the same material can be
                         // entered quickly.
                         if (selected != null)
                         {
+                            selected = JsonConvert.DeserializeObject<BomCoil>(JsonConvert.SerializeObject(selected));
                             selected.PackNo = "";
                         }
                         else
