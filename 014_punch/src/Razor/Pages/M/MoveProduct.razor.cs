@@ -172,9 +172,9 @@ public partial class MoveProduct:IDisposable
             dragid.LineKind = ee.库位;
             if (proc.LibraryName == "辅料库")
             {
-                // The branch tests dragmodel.库位, not the chosen location ee.库位; dragmodel.库位 is
-                // never set here, so it stays at its initial empty value and "auxadd" is sent.
-                g.put<int>(dragmodel.库位.Cut() == "" || dragmodel.库位 == "仓库" ? "auxadd" : "auxmove", new BoxModel { Quantity = dragid.Quantity, ProcPartId = proc.ProcPartId, ProductTime = DateTime.Today });
+                // The branch tests the chosen location ee.库位; an empty location or "仓库" sends
+                // "auxadd", any other location sends "auxmove".
+                g.put<int>(ee.库位.Cut() == "" || ee.库位 == "仓库" ? "auxadd" : "auxmove", new BoxModel { Quantity = dragid.Quantity, ProcPartId = proc.ProcPartId, ProductTime = DateTime.Today });
                 return;
             }
             // An empty location chosen in the dialog defaults to "打磨库".
