@@ -77,7 +77,7 @@ namespace punch.Razor.Pages.M
                 builder.AddAttribute(123, "class", "col");
                 builder.OpenElement(124, "button");
                 builder.AddAttribute(125, "class", "btn btn-outline-primary");
-                builder.AddAttribute(126, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, () => { showprivacy = false; }));
+                builder.AddAttribute(126, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, () => { g.gdata.haspopup = false; showprivacy = false; }));
                 builder.AddContent(127, "关闭");
                 builder.CloseElement();
                 builder.CloseElement();
