@@ -426,14 +426,17 @@ namespace punch.Razor.Pages.Order
             builder.CloseElement();
             foreach (var dd in editform.日期.Select((xx, idx) => new w<DateTime, int>(xx, idx)))
             {
-                var i = dd.idx;
-                builder.OpenElement(150, "td");
-                builder.OpenElement(151, "div");
-                numberinput(builder, 152, "form-control", editform.夜班箱数[i], v => editform.夜班箱数[i] = v);
-                builder.AddMarkupContent(158, "\r\n                                    ");
-                numberinput(builder, 159, "form-control", editform.夜班订单[i], v => editform.夜班订单[i] = v);
-                builder.CloseElement();
-                builder.CloseElement();
+                if (dd.xx >= editform.开始日期 && dd.xx <= editform.结束日期)
+                {
+                    var i = dd.idx;
+                    builder.OpenElement(150, "td");
+                    builder.OpenElement(151, "div");
+                    numberinput(builder, 152, "form-control", editform.夜班箱数[i], v => editform.夜班箱数[i] = v);
+                    builder.AddMarkupContent(158, "\r\n                                    ");
+                    numberinput(builder, 159, "form-control", editform.夜班订单[i], v => editform.夜班订单[i] = v);
+                    builder.CloseElement();
+                    builder.CloseElement();
+                }
             }
             builder.OpenElement(165, "td");
             builder.AddContent(166, $"{editform.夜班订单.Sum():N0}");
