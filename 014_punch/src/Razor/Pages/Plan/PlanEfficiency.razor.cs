@@ -198,10 +198,8 @@ namespace punch.Razor.Pages.Plan
                 var list = new HashSet<String>();
                 if (g.server.procs[t.ProcId].FromCoil&&t.PlanId!="AP")
                 {
-                    var cs = t.coils;
-                    // The result of this call is discarded. The coil lines below use t.coils as
-                    // already loaded, and a null coils array throws inside the catch.
-                    g.put<BomCoil[]>("PlanEfficiency_coilselected", t.TaskId);
+                    // The coils are fetched for this task. A null result is treated as no coils.
+                    var cs = g.put<BomCoil[]>("PlanEfficiency_coilselected", t.TaskId) ?? new BomCoil[0];
                     foreach (var c in cs)
                     {
                         var u = g.server.parts[c.ProcPartId].Unit;
