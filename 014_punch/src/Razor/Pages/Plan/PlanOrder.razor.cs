@@ -33,7 +33,7 @@ namespace punch.Razor.Pages.Plan
                 // plus two extra days. Example: a last date three days ahead gives days = 4 and
                 // six columns, today to today+5.
                 int days = (g.put<DateTime>("PlanOrder_lastdate", null) - DateTime.Today).Days + 1;
-                for (int i = 0; i < days + 2; i++)
+                for (int i = 0; i < Math.Max(days + 2, 1); i++)
                 {
                     dates.Add(DateTime.Today.AddDays(i));
                 }
