@@ -28,13 +28,12 @@ namespace punch.Razor.Pages.原料
             foreach (var k in a)
             {
                 // Parts not in the raw-material library are skipped; if several orders share a
-                // part, the last one processed overwrites the earlier values rather than summing
-                // them.
+                // part, their quantities are summed.
                 foreach (var o in g.顶级部件(k.Key))
                 {
                     if (多余原料.ContainsKey(o))
                     {
-                        (int, int, int) b = (多余原料[o].Item1, k.Value, 多余原料[o].Item1 - k.Value);
+                        (int, int, int) b = (多余原料[o].Item1, 多余原料[o].Item2 + k.Value, 多余原料[o].Item3 - k.Value);
                         多余原料[o] = b;
                     }
                 }
