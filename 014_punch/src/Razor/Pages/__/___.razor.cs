@@ -359,8 +359,8 @@ namespace punch.Razor.Pages.出库
             __builder.OpenElement(215, "label");
             __builder.AddAttribute(216, "class", "col-3 text-end");
             __builder.OpenElement(217, "button");
-            // Sends the current box as it stands. boxselected is not cleared after a successful
-            // add, so each click posts the same values again.
+            // Sends the current box as it stands. The quantity starts over once the box is sent,
+            // so a second click posts nothing until a new quantity is entered.
             __builder.AddAttribute(218, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, 添加产品));
             __builder.AddAttribute(219, "tabindex", "0");
             __builder.AddAttribute(220, "class", "btn");
@@ -514,6 +514,7 @@ namespace punch.Razor.Pages.出库
                 // On success the returned order is appended locally instead of reloading the whole
                 // list.
                 master = master.Append(b).ToArray();
+                delivery = b;
                 isedit = false;
             }
         }
@@ -533,7 +534,9 @@ namespace punch.Razor.Pages.出库
                 // The box is attached to the current order, so delivery must be set before a box
                 // can be added.
                 boxselected.DeliveryId = delivery.DeliveryId;  
-                var e = await g.putAsync<DeliveryDetail>("出库单添加明细", boxselected);
+                var box = boxselected;
+                boxselected = new DeliveryDetail { ProcPartId = box.ProcPartId, BoxKind = box.BoxKind, 容量 = box.容量, 备注 = box.备注 };
+                var e = await g.putAsync<DeliveryDetail>("出库单添加明细", box);
                 // An empty BoxId means the server did not create the box.
                 if (e.BoxId != "")
                 {
