@@ -190,7 +190,7 @@ namespace punch.Razor.Pages.加工
 
                     builder.OpenElement(47, "div");
                     builder.AddAttribute(48, "class", "card-body");
-                    if (ma == -1)
+                    if (ma != 0)
                     {
                         builder.OpenElement(49, "div");
                         builder.AddAttribute(50, "class", "bg-light d-inline-flex");
