@@ -68,6 +68,7 @@ namespace punch.Razor.Pages.设置
             var out峰dic = g.gdata.JsonDeserialize<Dictionary<string, int>>(dic["出库峰值"]);
             var out月dic = g.gdata.JsonDeserialize<Dictionary<string, int>>(dic["出库月均"]);
      
+            长期产品列表.Clear();
             foreach (var kv in timedic)
             {
                 // Keys come only from 库存时间; a product missing from the peak or monthly-average
