@@ -28,8 +28,8 @@ namespace punch.Razor.Pages.设置
         string selectedline = "";
 
         /// <summary>
-        /// Keyed by ProcId. It is built once in OnInitializedAsync from g.server.procs, and
-        /// partsname holds the display names of each process's outputs.
+        /// Keyed by ProcId. It is built in OnInitializedAsync from g.server.procs and follows
+        /// saveproc and 删除工程; partsname holds the display names of each process's outputs.
         /// </summary>
         Dictionary<string, (BomProcInfo proc, string line, string[] partsname)> procs = new();
 
@@ -499,7 +499,7 @@ namespace punch.Razor.Pages.设置
             //标记投料零件
             if (selected.PartIn.Count > 0)
             {
-                if (g.server.parts[selected.PartIn.First().Key].LibraryName == "原材料库")
+                if (g.server.parts.TryGetValue(selected.PartIn.First().Key, out var inpart) && inpart.LibraryName == "原材料库")
                     selected.FromCoil = true;
             }
             // The server echoes the saved process; Expand set on the reply marks a failure.
@@ -509,6 +509,7 @@ namespace punch.Razor.Pages.设置
                 // The cache takes the server's copy, which may carry a ProcId assigned on save,
                 // not the edited local object.
                 g.server.procs.AddOrUpdate(v2.ProcId, v2, (k, v) => v2);
+                procs[v2.ProcId] = (v2, v2.LineKind, v2.PartOut.Keys.Select(k => g.server.parts.TryGetValue(k, out var val) ? val.ProductKind : k).ToArray());
                 await toast.Success("保存成功");
             }
             else
@@ -526,6 +527,7 @@ namespace punch.Razor.Pages.设置
                 if (v > 0)
                 {
                     g.server.procs.TryRemove(e.ProcId, out var val);
+                    procs.Remove(e.ProcId);
                 }
             }
         }
