@@ -131,7 +131,7 @@ namespace punch.Razor.Pages.设置
                 var rowClass = selected != null && m.MachineId == selected.MachineId ? "bg-warning" : "";
                 builder.OpenElement(55, "tr");
                 builder.AddAttribute(56, "class", rowClass);
-                builder.AddAttribute(57, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, () => { selected = m; }));
+                builder.AddAttribute(57, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, () => { if (!isnew) selected = m; }));
 
                 builder.OpenElement(58, "td");
                 builder.AddContent(59, m.MachineId);
