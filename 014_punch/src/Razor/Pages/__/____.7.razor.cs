@@ -35,6 +35,7 @@ namespace punch.Razor.Pages.设置
             // Maps each ProductKind to the ids of all its records across every area. The 库别 column
             // shows the length of that array, i.e. the number of areas using the kind.
             部件使用库位 = g.server.parts.Values.GroupBy(p => p.ProductKind).Select(g => new ap<string, string[]>(g.Key, g.Select(k => k.ProcPartId).ToArray())).ToDictionary(p => p.k, a => a.v);
+            部件使用工程.Clear();
             foreach (BomPartModel part in g.server.parts.Values)
             {
                 if (!部件使用工程.ContainsKey(part.ProductKind))
