@@ -15,15 +15,17 @@ namespace punch.Razor.Pages.原料
     internal static class 采购测算表格
     {
         /// <summary>
-        /// Uses sequence numbers seq to seq+2, so callers start the row fragment's numbers past
-        /// that range. Virtualize takes an ICollection&lt;T&gt;, so arrays and dictionaries (as
-        /// key/value pairs) can be passed directly.
+        /// Uses sequence numbers seq to seq+3; the row fragment renders inside Virtualize, so its
+        /// numbers are separate from that range. The spacers are rows, as a tbody holds only rows.
+        /// Virtualize takes an ICollection&lt;T&gt;, so arrays and dictionaries (as key/value
+        /// pairs) can be passed directly.
         /// </summary>
         public static void 虚拟行<T>(RenderTreeBuilder builder, int seq, ICollection<T> items, RenderFragment<T> row)
         {
             builder.OpenComponent<Virtualize<T>>(seq);
             builder.AddAttribute(seq + 1, nameof(Virtualize<T>.Items), items);
             builder.AddAttribute(seq + 2, nameof(Virtualize<T>.ChildContent), row);
+            builder.AddAttribute(seq + 3, nameof(Virtualize<T>.SpacerElement), "tr");
             builder.CloseComponent();
         }
     }
