@@ -92,7 +92,7 @@ namespace punch.Razor.Pages.加工
                         if (dto.移动数量 <= 0) return false;
                         dragid.Quantity = dto.移动数量;
                         dragid.ProductTime = finish.CreateTime;
-                        dragid.LineKind = box;
+                        dragid.LineKind = dto.目标库;
                         dragid.Worker = g.me.NickName;
                         var n = await g.putAsync<int>("加工出库增加", dragid);
                         if(n>0){
