@@ -97,11 +97,11 @@ public partial class 排产添加作业
         {
             List<string> l = new List<string>();
             foreach (var s in proc.PartOut) l.Add(g.server.parts[s.Key].ProductKind);
-            // Keys are comma-joined output kinds; Dictionary.Add throws if two processes yield the
-            // same key or an empty one.
-            part2proc.Add(string.Join(",", l), proc.ProcId);
+            // Keys are comma-joined output kinds; when two processes yield the same key the first
+            // is kept, and an empty key is taken by the blank entry.
+            part2proc.TryAdd(string.Join(",", l), proc.ProcId);
         }
-        part2proc.Add("", "");
+        part2proc[""] = "";
         fpart = part2proc.OrderBy(p => p.Key).ToArray();
         if (isedit) 获取原料信息();
     }
