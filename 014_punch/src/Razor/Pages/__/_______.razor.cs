@@ -16,8 +16,7 @@ namespace punch.Razor.Pages.原料
         [Inject] grClient g { get; set; }
 
         /// <summary>
-        /// Keyed by the product kind, so two ordered parts sharing a kind make Add throw during
-        /// initialisation.
+        /// Keyed by the product kind; when two ordered parts share a kind, only the first is kept.
         /// </summary>
         Dictionary<string, (string cpid, int 订单, string[] 零件数组)>
             订单合计 = new Dictionary<string, (string cpid, int 订单, string[] 零件数组)>();
@@ -41,7 +40,7 @@ namespace punch.Razor.Pages.原料
             {
                 var 零件数组 = g.顶级部件(kvp.Key);
                 /// 订单合计零件
-                订单合计.Add(g.server.parts[kvp.Key].ProductKind, (kvp.Key, kvp.Value, 零件数组));
+                订单合计.TryAdd(g.server.parts[kvp.Key].ProductKind, (kvp.Key, kvp.Value, 零件数组));
 
                 /// 零件的所有相关工程
                 var temp = g.相关部件(kvp.Key);
