@@ -270,15 +270,22 @@ namespace punch.Razor.Pages.加工
         {
             if (n.箱号.Cut(0) != "")
             {
-                var j = await g.putAsync<BoxModel>("周转箱信息", n.箱号);
-                // The label's code text is the JSON of a BoxId and BoxKind pair.
-                var s = g.gdata.JsonSerialize(new ab<string, string>(j.BoxId, j.BoxKind));
-                var b = xp.PrintBoxLabel(printer, j, s);
-                // A non-empty result from PrintBoxLabel is treated as error text and shown to the
-                // user.
-                if (b.Cut(0) != "")
+                try
                 {
-                    g.toast.Error(b, "", true);
+                    var j = await g.putAsync<BoxModel>("周转箱信息", n.箱号);
+                    // The label's code text is the JSON of a BoxId and BoxKind pair.
+                    var s = g.gdata.JsonSerialize(new ab<string, string>(j.BoxId, j.BoxKind));
+                    var b = xp.PrintBoxLabel(printer, j, s);
+                    // A non-empty result from PrintBoxLabel is treated as error text and shown to the
+                    // user.
+                    if (b.Cut(0) != "")
+                    {
+                        g.toast.Error(b, "", true);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    g.toast.Error(ex.Message, "", true);
                 }
             }
 
