@@ -69,7 +69,9 @@ namespace punch.Razor.Pages.加工
                 builder.OpenElement(21, "div");
                 foreach (var o in finish.BoxIn)
                 {
-                    builder.AddMarkupContent(22, "<div></div>");
+                    builder.OpenElement(22, "div");
+                    builder.AddContent(23, o);
+                    builder.CloseElement();
                 }
                 builder.CloseElement();
 
