@@ -18,8 +18,7 @@ namespace punch.Razor.Shared
     {
         string printer = "";
         /// <summary>
-        /// boxkind starts empty and the select shows the first kind without binding it, so saving
-        /// before any change sends an empty kind to createbox.
+        /// boxkind is set to the first kind in OnInitialized, to match what the select shows.
         /// </summary>
         string boxkind = "";
         string[] boxkinds = new string[]
@@ -113,6 +112,7 @@ namespace punch.Razor.Shared
         protected override void OnInitialized()
         {
             base.OnInitialized();
+            boxkind = boxkinds[0];
             if (g.me.CloudPrinters.Length > 0)
             {
                 printer = g.me.CloudPrinters[0].sn;

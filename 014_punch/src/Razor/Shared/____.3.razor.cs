@@ -28,6 +28,7 @@ namespace punch.Razor.Shared
         protected override void OnInitialized()
         {
             base.OnInitialized();
+            boxkind = boxkinds[0];
             // Picks the first cloud printer by default, so printing works without a selection;
             // with no printers the value stays empty.
             if (g.me.CloudPrinters.Length > 0)
