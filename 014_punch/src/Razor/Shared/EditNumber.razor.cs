@@ -139,6 +139,10 @@ namespace punch.Razor.Shared
             if (n.箱号.Cut() != "")
             {
                 var box = g.put<BoxModel>("dbgetbykey", new r<string, string>("BoxModel", n.箱号));
+                if (box == null)
+                {
+                    return;
+                }
                 // The QR payload is JSON with only BoxId and BoxKind, e.g.
                 // {"BoxId":"...","BoxKind":"EU4311"}, built the same way as in createbox so both
                 // labels match.

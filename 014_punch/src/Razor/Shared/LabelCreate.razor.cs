@@ -88,6 +88,10 @@ namespace punch.Razor.Shared
             if (n.箱号.Cut(0) != "")
             {
                 var box = g.put<BoxModel>("dbgetbykey", new { table = "BoxModel", key = n.箱号 });
+                if (box == null)
+                {
+                    return;
+                }
                 // The label QR payload carries the box id and kind, read back as BoxModel.
                 var data = g.gdata.JsonSerialize(new
                 {

@@ -49,6 +49,10 @@ namespace punch.Razor.Shared
             if (n.箱号.Cut() != "")
             {
                 var box = g.put<BoxModel>("dbgetbykey", new ap<string, string>("BoxModel",n.箱号));
+                if (box == null)
+                {
+                    return;
+                }
                 var data = g.gdata.JsonSerialize(new { box.BoxId, box.BoxKind });
                 var issucess = xp.PrintBoxLabel(printer, box, data);
                 // An empty result is success; any other text is shown as an error.
