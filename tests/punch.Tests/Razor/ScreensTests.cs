@@ -11,6 +11,7 @@ using Microsoft.JSInterop;
 using punch.ClassLib;
 using punch.Data;
 using punch.Razor.Pages.加工;
+using punch.Razor.Pages.出库;
 using Xunit;
 
 namespace punch.Tests.Razor;
@@ -102,5 +103,77 @@ public class ScreensTests
             html = WebUtility.HtmlDecode(await renderer.Dispatcher.InvokeAsync(() => index.ToHtmlString()));
         }
         Assert.Contains("value=\"2024-05-03\"", html);
+    }
+
+    /// <summary>
+    /// A client whose server answers answer(method, data) and keeps each request it is sent.
+    /// </summary>
+    static grClient 客户端(List<gRequest> sent, Func<string, string, string> answer)
+    {
+        var http = new HttpClient(new Data.grClientTests.Answer(r =>
+        {
+            var re = System.Text.Json.JsonSerializer.Deserialize<gRequest>(r.Content.ReadAsStringAsync().Result);
+            lock (sent) sent.Add(re);
+            return new(HttpStatusCode.OK) { Content = new StringContent(answer(re.Method, re.Data)) };
+        })) { BaseAddress = new Uri("http://api.test/") };
+        var gdata = new GlobalData(new 代码());
+        gdata.serverdata["c1"] = new ServerData(gdata);
+        return new grClient(new ServiceCollection().AddSingleton(http).BuildServiceProvider(), gdata, null, new myInfo { UserId = "u1", CorpId = "c1" }, null, null);
+    }
+
+    static void 注入(object page, grClient g) => page.GetType().GetProperty("g", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(page, g);
+
+    static Task 调用(object page, string method, params object[] args) => (Task)page.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, args);
+
+    [Fact]
+    public async Task 登录_空白时不发送也不留下加载遮罩()
+    {
+        var sent = new List<gRequest>();
+        var g = 客户端(sent, (m, d) => "null");
+        var page = new punch.Razor.Pages.Account.Login();
+        注入(page, g);
+
+        await 调用(page, "login_click");
+
+        Assert.Empty(sent);
+        Assert.False(g.me.loading);
+    }
+
+    [Fact]
+    public async Task 出库单_新建保存后添加的产品属于新单_再点添加不重复()
+    {
+        var sent = new List<gRequest>();
+        var g = 客户端(sent, (m, d) => m switch
+        {
+            "保存出库单" => "{\"DeliveryId\":\"D1\",\"CustomerId\":\"华东汽车\"}",
+            "出库单添加明细" => d,
+            _ => "[]"
+        });
+        var page = new 出库单();
+        注入(page, g);
+        const BindingFlags np = BindingFlags.NonPublic | BindingFlags.Instance;
+        typeof(出库单).GetField("delivery", np).SetValue(page, new DeliveryModel { DeliveryId = "", CustomerId = "华东汽车" });
+        await 调用(page, "保存出库单");
+        typeof(出库单).GetField("boxselected", np).SetValue(page, new DeliveryDetail { ProcPartId = "P2", BoxKind = "EU4311", Quantity = 30 });
+
+        await 调用(page, "添加产品");
+        await 调用(page, "添加产品");
+
+        var adds = sent.Where(r => r.Method == "出库单添加明细").Select(r => System.Text.Json.JsonSerializer.Deserialize<DeliveryDetail>(r.Data)).ToArray();
+        Assert.Equal(("D1", 30), (Assert.Single(adds).DeliveryId, adds[0].Quantity));
+    }
+
+    [Fact]
+    public void 产品移库_辅料移到所选库位()
+    {
+        var sent = new List<gRequest>();
+        var g = 客户端(sent, (m, d) => "1");
+        g.server.parts["FA01"] = new BomPartModel { ProcPartId = "FA01", LibraryName = "辅料库" };
+        var page = new punch.Razor.Pages.M.MoveProduct();
+        注入(page, g);
+
+        page.GetType().GetMethod("createlabelcallback", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, [new 添加标签 { ProcPartId = "FA01", 数量 = 5, 库位 = "打磨库" }]);
+
+        Assert.Equal("auxmove", Assert.Single(sent).Method);
     }
 }
