@@ -1,6 +1,7 @@
 // Stand-in for the binding of the vendor's document-skew-correction API (namespace Galvorio.Torrelio.Mlsdk.Dsc;
-// its inner side is 002/003, the public side is not in the repo): the members MainActivity calls, bound as
-// 001-011 are, on the Android runtime stand-in, so every call returns what a missing Java object gives.
+// its inner side is Galvorio.Torrelio.MlComputerVisionDocumentskewInner and Galvorio.Torrelio.Mlkit.Dsc, the
+// public side is not in the repo): the members MainActivity calls, bound as the Galvorio.* folders are, on
+// the Android runtime stand-in, so every call returns what a missing Java object gives.
 using System;
 using System.Collections.Generic;
 using Android.Runtime;

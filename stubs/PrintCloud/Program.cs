@@ -1,5 +1,5 @@
 // Stands in for the printer cloud's open API that YKPrintService.PrintService posts to
-// (POST /api/openapi/xprinter/<op>, bodies and replies shaped as 015's VO classes).
+// (POST /api/openapi/xprinter/<op>, bodies and replies shaped as YKPrintService's VO classes).
 // A request passes when its user is PRINTCLOUD_USER and sign == SHA1(user + PRINTCLOUD_KEY + timestamp);
 // the printers and orders it is sent are kept in memory, and each printed order is appended
 // (one JSON line: orderId, sn, kind, content, copies, time) to the file PRINTCLOUD_LABELS.

@@ -1,5 +1,5 @@
-// Stand-in for the Retrofit binding's retrofit2.Call (Square.Retrofit2.ICall): 011's IRemoteRequestService
-// returns it and nothing calls a member of it.
+// Stand-in for the Retrofit binding's retrofit2.Call (Square.Retrofit2.ICall): the IRemoteRequestService of
+// Galvorio.Torrelio.MlComputerVisionCloud returns it and nothing calls a member of it.
 using Android.Runtime;
 using Java.Interop;
 

@@ -34,7 +34,7 @@ public class ScreensTests
         // Every page key the code names: render keys, menu nodeIds, tab urls and the paths it compares g.me.path with.
         var ns = string.Join("|", pages.Keys.Concat(notheld).Where(k => k.Contains('.')).Select(k => k.Split('.')[0]).Distinct());
         var key = new Regex($"\"(?:punch\\.Razor\\.Pages\\.)?((?:{ns})\\.[^\".\\s]+|IndexM|IndexPC)\"");
-        var keys = Directory.EnumerateFiles(Path.Combine(root(), "014_punch", "src"), "*.*", SearchOption.AllDirectories)
+        var keys = Directory.EnumerateFiles(Path.Combine(root(), "punch.Razor"), "*.*", SearchOption.AllDirectories)
             .Where(f => (f.EndsWith(".cs") || f.EndsWith(".razor")) && !f.Contains($"{Path.DirectorySeparatorChar}obj{Path.DirectorySeparatorChar}"))
             .SelectMany(f => key.Matches(File.ReadAllText(f)).Select(m => m.Groups[1].Value)).ToHashSet();
 
