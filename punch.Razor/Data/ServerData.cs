@@ -195,9 +195,9 @@ namespace punch.Data
             }
 
             var lastchange = await gr.putAsync<DateTime>("最后更新时间", null);
-            var thaslastget = await gr.localStorage.ContainKeyAsync(gr.me.CorpId + "lastget");
+            var haslastget = await gr.localStorage.ContainKeyAsync(gr.me.CorpId + "lastget");
             var libchange = false;
-            if (thaslastget)
+            if (haslastget)
             {
                 var lastget = await gr.localStorage.GetItemAsync<DateTime>(gr.me.CorpId + "lastget");
                 // Reload only when the server's last change time is later than the time of our
@@ -207,7 +207,7 @@ namespace punch.Data
             string dzip = "";
             // Non-short-circuit OR; both operands are already computed bools, so it gives the same
             // result as ||.
-            if (!thaslastget | libchange)
+            if (!haslastget | libchange)
             {
                 dzip = await gr.putAsync<string>("初始化其他信息", null);
                 await gr.localStorage.SetItemAsync(gr.me.CorpId + "libs", dzip);
@@ -263,26 +263,26 @@ namespace punch.Data
                     await 设置回调($"punch,{gr.me.CorpId},{gr.me.NickName},{gr.me.UserId}");
                 }
                 var lastchange = await gr.putAsync<DateTime>("最后更新时间", null);
-                var thaslastget = await gr.localStorage.ContainKeyAsync(gr.me.CorpId + "punchlastget");
+                var haslastget = await gr.localStorage.ContainKeyAsync(gr.me.CorpId + "punchlastget");
                 var libchange = false;
-                if (thaslastget)
+                if (haslastget)
                 {
                     var lastget = await gr.localStorage.GetItemAsync<DateTime>(gr.me.CorpId + "punchlastget");
                     libchange = lastget < lastchange;
                 }
-                string dzip = "";
-                if (!thaslastget | libchange)
+                string json = "";
+                if (!haslastget | libchange)
                 {
-                    dzip = await gr.putAsync<string>("初始化信息", null);
-                    await gr.localStorage.SetItemAsync(gr.me.CorpId + "punchlibs", dzip);
+                    json = await gr.putAsync<string>("初始化信息", null);
+                    await gr.localStorage.SetItemAsync(gr.me.CorpId + "punchlibs", json);
                     await gr.localStorage.SetItemAsync(gr.me.CorpId + "punchlastget", DateTime.Now);
                 }
                 else
                 {
-                    dzip = await gr.localStorage.GetItemAsync<string>(gr.me.CorpId + "punchlibs");
+                    json = await gr.localStorage.GetItemAsync<string>(gr.me.CorpId + "punchlibs");
                 }
                 // The cached string is plain JSON, not gzip.
-                var dd = gr.gdata.JsonDeserialize<Dictionary<string, byte[]>>(dzip);
+                var dd = gr.gdata.JsonDeserialize<Dictionary<string, byte[]>>(json);
                 foreach (var item in gr.gdata.JsonDeserialize<BomPartModel[]>(dd["parts"]))
                 {
                     parts.AddOrUpdate(item.ProcPartId, item, (c, v) => { return item; });

@@ -411,16 +411,15 @@ namespace punch.Data
             {
                 // Parts that stop at this first level are never collected, so a part with no
                 // producing step gives an empty result.
-                var li = 上级部件(parts);
+                var level = 上级部件(parts);
                 // The walk ends only when no part at the current level has a producing step, so it
                 // assumes the BOM chain never loops back.
-                while (li.up.Length > 0)
+                while (level.up.Length > 0)
                 {
-                    var ss = li.up.ToList();
-                    li = 上级部件(li.up);
-                    if (li.stop.Length > 0)
+                    level = 上级部件(level.up);
+                    if (level.stop.Length > 0)
                     {
-                        r.AddRange(li.stop); ;
+                        r.AddRange(level.stop);
                     }
                 }
             }

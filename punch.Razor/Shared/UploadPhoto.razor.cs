@@ -37,9 +37,9 @@ public partial class UploadPhoto : ComponentBase
             // photo is a data URL; skipping past the first comma drops its base64 header. With no
             // comma, IndexOf gives -1 and the whole string is decoded.
             int in1 = photo.IndexOf(',') + 1;
-            byte[] bffer = Convert.FromBase64String(photo[in1..]);
+            byte[] buffer = Convert.FromBase64String(photo[in1..]);
             // Object key is /lots/{corp}/{lot number}/{file name}.png.
-            if (qq.setdata($"/lots/{g.me.CorpId}/{lot.编号}/{pic.文件名}.png", bffer) == "OK")
+            if (qq.setdata($"/lots/{g.me.CorpId}/{lot.编号}/{pic.文件名}.png", buffer) == "OK")
             {
                 Callback.InvokeAsync(lot);
             }

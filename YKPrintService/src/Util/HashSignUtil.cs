@@ -19,8 +19,8 @@ namespace YKPrintService.Util
             try
             {
                 SHA1 sha1 = SHA1.Create();
-                byte[] inputBuhbytes = new UTF8Encoding().GetBytes(signSource);
-                sha1.ComputeHash(inputBuhbytes);
+                byte[] inputBytes = new UTF8Encoding().GetBytes(signSource);
+                sha1.ComputeHash(inputBytes);
                 // The hash is read back from sha1.Hash after ComputeHash, so it must come after
                 // that call.
                 sign_str = byteToHexStr(sha1.Hash, sha1.Hash.Length);

@@ -216,7 +216,7 @@ namespace punch.Razor.Pages.CodeConfig
             get
             {
                 var list = new List<punch.ClassLib.StockTree>();
-                var abc = fparts.GroupBy(p => new { p.CustomerId })
+                var trees = fparts.GroupBy(p => new { p.CustomerId })
                             .Select(g => new punch.ClassLib.StockTree()
                             {
                                 CustomerId = g.Key.CustomerId,
@@ -232,7 +232,7 @@ namespace punch.Razor.Pages.CodeConfig
                                     }).ToDictionary(v => v.ProcPartId)
                                 }).ToDictionary(d => d.Carkind)
                             });
-                list.AddRange(abc);
+                list.AddRange(trees);
                 return list;
             }
         }

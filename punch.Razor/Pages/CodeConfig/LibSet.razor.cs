@@ -82,7 +82,7 @@ public class LibSet : ComponentBase
             if (procCount == 0)
             {
                 builder.OpenElement(34, "button");
-                builder.AddAttribute(35, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, async () => await delclicled(m.Library)));
+                builder.AddAttribute(35, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, async () => await delclicked(m.Library)));
                 builder.AddAttribute(36, "type", "button");
                 builder.AddAttribute(37, "class", "p-0 btn text-danger");
                 builder.AddMarkupContent(38, "<i class=\"fa fa-close fa-lg\"></i>");
@@ -134,7 +134,7 @@ public class LibSet : ComponentBase
             if (partCount == 0)
             {
                 builder.OpenElement(63, "button");
-                builder.AddAttribute(64, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, async () => await delclicled(m.Library)));
+                builder.AddAttribute(64, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, async () => await delclicked(m.Library)));
                 builder.AddAttribute(65, "type", "button");
                 builder.AddAttribute(66, "class", "p-0 btn text-danger");
                 builder.AddMarkupContent(67, "<i class=\"fa fa-close fa-lg\"></i>");
@@ -245,7 +245,7 @@ public class LibSet : ComponentBase
 
         await dialog.ShowEditDialog(option);
     }
-    private async Task delclicled(string m)
+    private async Task delclicked(string m)
     {
         // Deletes only after the user confirms, and reloads only when the server reports a
         // positive count.

@@ -147,9 +147,9 @@ public class CoilInput : ComponentBase
 
                         // Hidden fields are matched against the editor item Text, not the field
                         // name. The Chinese-named properties appear under their own names.
-                        string[] hiden = new string[] { "原材信息编号",  "FinishTime","PartName", "CustomerId", "CarKind", "TaskId", "PartName", "Grade", "Thick", "Width", "Length", "Contract", "Standard", "Product", "InTime", "钢卷号" };
+                        string[] hidden = new string[] { "原材信息编号",  "FinishTime","PartName", "CustomerId", "CarKind", "TaskId", "PartName", "Grade", "Thick", "Width", "Length", "Contract", "Standard", "Product", "InTime", "钢卷号" };
 
-                        blocks = Utility.GenerateEditorItems<BomCoil>().Where(p => !hiden.Contains(p.Text)).ToArray();
+                        blocks = Utility.GenerateEditorItems<BomCoil>().Where(p => !hidden.Contains(p.Text)).ToArray();
                         foreach (IEditorItem item in blocks)
                         {
                             // ProcPartId becomes a searchable dropdown. It lists only parts from
@@ -235,8 +235,8 @@ public class CoilInput : ComponentBase
                         // nothing.
                         if (selected != null && !string.IsNullOrEmpty(selected.PackNo))
                         {
-                            string[] hiden = new string[] { "原材信息编号", "FinishTime", "PartName", "CustomerId", "CarKind", "TaskId", "PartName", "Grade", "Thick", "Width", "Length", "Contract", "Standard", "Product", "InTime", "钢卷号" };
-                            blocks = Utility.GenerateEditorItems<BomCoil>().Where(p => !hiden.Contains(p.Text)).ToArray();
+                            string[] hidden = new string[] { "原材信息编号", "FinishTime", "PartName", "CustomerId", "CarKind", "TaskId", "PartName", "Grade", "Thick", "Width", "Length", "Contract", "Standard", "Product", "InTime", "钢卷号" };
+                            blocks = Utility.GenerateEditorItems<BomCoil>().Where(p => !hidden.Contains(p.Text)).ToArray();
                             foreach (IEditorItem item in blocks)
                             {
                                 switch (item.GetFieldName())

@@ -270,8 +270,8 @@ namespace punch.Razor.Pages.M
             try
             {
                 g.gdata.haspopup = true;
-                var hiden = new string[] { "入库单", "时间", "部件", "状态", "含税单价", "金额", "重量" };
-                var allitems = Utility.GenerateEditorItems<RegcorpModel>().Where(p => !hiden.Contains(p.Text)).ToArray();
+                var hidden = new string[] { "入库单", "时间", "部件", "状态", "含税单价", "金额", "重量" };
+                var allitems = Utility.GenerateEditorItems<RegcorpModel>().Where(p => !hidden.Contains(p.Text)).ToArray();
                 foreach (var item in allitems)
                 {
                     var tempstring = item.GetFieldName();

@@ -119,10 +119,8 @@ namespace punch.Razor.Pages.M
                 cos.setdata($"delivery/{g.me.CorpId}/{current.目的地}.jpeg", imagebyte);
                 // Delivery date and customer carry over to the next shipment, so several can be
                 // entered in a row without choosing them again.
-                var _ = current.交货日期;
-                var __ = current.CustomerId;
                 current = new DeliveryModel
-                { CreateTime = date, 交货日期 = _, CustomerId = __ };
+                { CreateTime = date, 交货日期 = current.交货日期, CustomerId = current.CustomerId };
                 imagebyte = null;
                 deliveryimg = "";
                 isedit = false;

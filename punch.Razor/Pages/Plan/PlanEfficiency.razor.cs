@@ -78,11 +78,11 @@ namespace punch.Razor.Pages.Plan
             // The date range always covers at least a week ahead, even when the last order date is
             // sooner or missing.
             if (maxday < DateTime.Today.AddDays(7)) maxday = DateTime.Today.AddDays(7);
-            int txnts = (int)(maxday - DateTime.Today).TotalDays;
-            for (int i = 0; i < txnts + 1; i++)
+            int days = (int)(maxday - DateTime.Today).TotalDays;
+            for (int i = 0; i < days + 1; i++)
             {
 
-                // Columns start at yesterday. With maxday 7 days out, txnts is 7 and there are 8
+                // Columns start at yesterday. With maxday 7 days out, days is 7 and there are 8
                 // columns, from yesterday to today plus 6.
                 dates.Add(DateTime.Today.AddDays(-1 + i));
             }
@@ -350,11 +350,11 @@ namespace punch.Razor.Pages.Plan
         {
             try
             {
-                var futes = g.put<PlanTaskModel[]>("autoaddplan", tab);
-                if (futes.Length > 0)
+                var autotasks = g.put<PlanTaskModel[]>("autoaddplan", tab);
+                if (autotasks.Length > 0)
                 {
                     var list = tasks.Where(p => p.LineKind != tab && p.PlanId == "AP" || p.PlanId != "AP").ToList();
-                    list.AddRange(futes);
+                    list.AddRange(autotasks);
                     tasks = list.ToArray();
                 }
             }

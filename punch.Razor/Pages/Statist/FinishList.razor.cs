@@ -32,7 +32,7 @@ namespace punch.Razor.Pages.Statist
 
         /// <summary>
         /// Every read calls g.put again with the current date and tab. Both ffinish and
-        /// detaialfinish read it, so a change to date or tabidx shows on the next render.
+        /// detailfinish read it, so a change to date or tabidx shows on the next render.
         /// </summary>
         FinishModel[] allfinish => g.put<FinishModel[]>("Statist_finishlist", new { date = date, tab = tabidx });
 
@@ -75,7 +75,7 @@ namespace punch.Razor.Pages.Statist
                 return obj?.ToArray() ?? allfinish;
             }
         }
-        FinishModel[] detaialfinish
+        FinishModel[] detailfinish
         {
             get
             {
@@ -102,9 +102,9 @@ namespace punch.Razor.Pages.Statist
                 if (fcoil.Cut(0) != "")
                 {
                     // Coils follow the same rule, matched against the joined BoxIn entries.
-                    FinishModel[] iscoil = ff.Where(p => string.Join("", p.BoxIn).IndexOf(fcoil.ToUpper()) >= 0).Select(p => p).ToArray();
+                    FinishModel[] bycoil = ff.Where(p => string.Join("", p.BoxIn).IndexOf(fcoil.ToUpper()) >= 0).Select(p => p).ToArray();
                     ff.Clear();
-                    ff.AddRange(iscoil);
+                    ff.AddRange(bycoil);
                 }
                 foreach (var item in ff)
                 {

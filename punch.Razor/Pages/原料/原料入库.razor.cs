@@ -108,9 +108,9 @@ public partial class 原料入库 : ComponentBase
                         selected.PackNo = "";
                     else
                         selected = new BomCoil();
-                    var hiden = new string[] { "原材信息编号", "FinishTime", "PartName", "CustomerId", "CarKind", "TaskId", "PartName", "Grade", "Thick", "Width", "Length", "Contract", "Standard", "Product", "InTime", "钢卷号" };
+                    var hidden = new string[] { "原材信息编号", "FinishTime", "PartName", "CustomerId", "CarKind", "TaskId", "PartName", "Grade", "Thick", "Width", "Length", "Contract", "Standard", "Product", "InTime", "钢卷号" };
 
-                    var items = Utility.GenerateEditorItems<BomCoil>().Where(p => !hiden.Contains(p.Text)).ToArray();
+                    var items = Utility.GenerateEditorItems<BomCoil>().Where(p => !hidden.Contains(p.Text)).ToArray();
                     foreach (var item in items)
                     {
                         if (item.GetFieldName() == nameof(BomCoil.ProcPartId))
@@ -173,9 +173,9 @@ public partial class 原料入库 : ComponentBase
                     // the record on the server.
                     if (selected != null && !string.IsNullOrEmpty(selected.PackNo))
                     {
-                        var hiden = new string[] { "原材信息编号", "FinishTime", "PartName", "CustomerId", "CarKind", "TaskId", "PartName", "Grade", "Thick", "Width", "Length", "Contract", "Standard", "Product", "InTime", "钢卷号" };
+                        var hidden = new string[] { "原材信息编号", "FinishTime", "PartName", "CustomerId", "CarKind", "TaskId", "PartName", "Grade", "Thick", "Width", "Length", "Contract", "Standard", "Product", "InTime", "钢卷号" };
 
-                        var items = Utility.GenerateEditorItems<BomCoil>().Where(p => !hiden.Contains(p.Text)).ToArray();
+                        var items = Utility.GenerateEditorItems<BomCoil>().Where(p => !hidden.Contains(p.Text)).ToArray();
                         foreach (var item in items)
                         {
                             if (item.GetFieldName() == nameof(BomCoil.ProcPartId))

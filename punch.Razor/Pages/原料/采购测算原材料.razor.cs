@@ -33,7 +33,7 @@ namespace punch.Razor.Pages.原料
             Dictionary<string, int> order = await g.putAsync<Dictionary<string, int>>("订单合计");
 
             /// put订单合计的零件
-            List<string> partList = new List<string>();
+            List<string> procList = new List<string>();
             List<string> 系统涉及零件 = new List<string>();
             List<string> 相关工程零件 = new List<string>();
             foreach (var kvp in order)
@@ -55,9 +55,9 @@ namespace punch.Razor.Pages.原料
             foreach (var 零件 in 系统涉及零件)
             {
                 string[] outs = g.server.procs.Values.Where(p => p.PartOut.ContainsKey(零件)).Select(p => p.ProcId).ToArray();
-                partList.AddRange(outs);
+                procList.AddRange(outs);
             }
-            foreach (var ss in partList.Distinct().ToArray())
+            foreach (var ss in procList.Distinct().ToArray())
                 alltask.Add(new BomTaskProc(g.server.procs[ss]));
 
             昨日库存 = await g.putAsync<Dictionary<string, int>>("昨日库存");
@@ -83,14 +83,14 @@ namespace punch.Razor.Pages.原料
                 List<string> 前工程 = new List<string>();
                 // Upstream tasks are whichever processes output one of this process's inputs,
                 // searched across all processes, not just alltask.
-                foreach (var _n in temp.PartIn)
-                    foreach (BomProcInfo koo in g.server.procs.Values.Where(p => p.PartOut.ContainsKey(_n.Key)).ToArray())
-                        前工程.Add(koo.ProcId);
+                foreach (var input in temp.PartIn)
+                    foreach (BomProcInfo upstream in g.server.procs.Values.Where(p => p.PartOut.ContainsKey(input.Key)).ToArray())
+                        前工程.Add(upstream.ProcId);
 
                 List<string> 后工程 = new List<string>();
-                foreach (var _ in temp.PartOut)
-                    foreach (BomProcInfo _k in g.server.procs.Values.Where(p => p.PartIn.ContainsKey(_.Key)).ToArray())
-                        后工程.Add(_k.ProcId);
+                foreach (var output in temp.PartOut)
+                    foreach (BomProcInfo downstream in g.server.procs.Values.Where(p => p.PartIn.ContainsKey(output.Key)).ToArray())
+                        后工程.Add(downstream.ProcId);
 
                 task.NextProc = 后工程.ToArray();
                 task.ParentProc = 前工程.ToArray();
@@ -100,11 +100,11 @@ namespace punch.Razor.Pages.原料
             var 末工程 = alltask.Where(p => p.NextProc.Length == 0).ToArray();
             foreach (var task in 末工程)
             {
-                var jjj = g.填充前工程计划数量(末工程, alltask);
+                var filled = g.填充前工程计划数量(末工程, alltask);
                 // Each pass returns the tasks just filled; only those with upstream processes are
                 // fed again, so the loop stops once it reaches raw-material processes.
-                while (jjj.Length > 0)
-                    jjj = g.填充前工程计划数量(jjj.Where(p => p.ParentProc.Length != 0).ToArray(), alltask);
+                while (filled.Length > 0)
+                    filled = g.填充前工程计划数量(filled.Where(p => p.ParentProc.Length != 0).ToArray(), alltask);
             }
         }
     }

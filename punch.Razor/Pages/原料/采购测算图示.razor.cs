@@ -32,17 +32,17 @@ namespace punch.Razor.Pages.原料
             if (!string.IsNullOrEmpty(partid))
             {
                 相关部件.AddRange(g.相关部件(partid));
-                List<string> partList = new List<string>();
+                List<string> procList = new List<string>();
                 foreach (string m in 相关部件)
                 {
                     // Every process outputting a related part is included, so one part can pull in
                     // several processes; Distinct below drops repeats.
-                    string[] ins = g.server.procs.Values.Where(p => p.PartOut.ContainsKey(m)).Select(p => p.ProcId).ToArray();
+                    string[] producers = g.server.procs.Values.Where(p => p.PartOut.ContainsKey(m)).Select(p => p.ProcId).ToArray();
                     /// 原材料事先需要计划
-                    partList.AddRange(ins);
+                    procList.AddRange(producers);
                 }
 
-                foreach (var ss in partList.Distinct().ToArray())
+                foreach (var ss in procList.Distinct().ToArray())
                     list.Add(new BomTaskProc(g.server.procs[ss]));
 
                 await InvokeAsync(getsvg);

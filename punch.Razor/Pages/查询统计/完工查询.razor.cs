@@ -65,7 +65,7 @@ namespace punch.Razor.Pages.查询统计
         /// The anonymous types built here become the table columns: the renderer reads their
         /// property names by reflection and uses them as headers. Renaming or reordering a property
         /// changes the table. In 明细 mode no branch matches and the raw allfinish is returned, but
-        /// that mode renders from detaialfinish instead.
+        /// that mode renders from detailfinish instead.
         /// </summary>
         private object[] ffinish
         {
@@ -121,7 +121,7 @@ namespace punch.Razor.Pages.查询统计
         /// model's IsCoil from its process. The IsCoil flag is written onto the shared allfinish
         /// objects every time this getter runs.
         /// </summary>
-        private FinishModel[] detaialfinish
+        private FinishModel[] detailfinish
         {
             get {
                 List<FinishModel>fms=new List<FinishModel>();
@@ -357,7 +357,7 @@ namespace punch.Razor.Pages.查询统计
                 builder.AddMarkupContent(93, "\r\n            ");
                 builder.OpenElement(94, "tbody");
                 builder.OpenComponent<Virtualize<FinishModel>>(95);
-                builder.AddAttribute(96, "Items", detaialfinish);
+                builder.AddAttribute(96, "Items", detailfinish);
                 // Each item renders several tr elements through RenderDetailRows, not a single
                 // row.
                 builder.AddAttribute(97, "ChildContent", (RenderFragment<FinishModel>)(model => rows => RenderDetailRows(rows, model)));

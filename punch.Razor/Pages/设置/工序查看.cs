@@ -57,7 +57,7 @@ namespace punch.Razor.Pages.设置
                 // This is rebuilt on every read and so on every render. Parts are grouped by
                 // customer, then by distinct car kind, then keyed by ProcPartId. ToDictionary
                 // throws if two parts under the same customer and car kind share a ProcPartId.
-                var uu = fparts.GroupBy(p => new { p.CustomerId }).Select(g => new StockTree()
+                var trees = fparts.GroupBy(p => new { p.CustomerId }).Select(g => new StockTree()
                 {
                     CustomerId = g.Key.CustomerId,
                     CarKind = g.Select(k => k.CarKind).Distinct().ToArray().Select(c => new StockTreeCar()
@@ -70,7 +70,7 @@ namespace punch.Razor.Pages.设置
                         }).ToDictionary(v => v.ProcPartId),
                     }).ToDictionary(d => d.Carkind),
                 }).ToArray();
-                list.AddRange(uu);
+                list.AddRange(trees);
                 return list;
             }
         }
