@@ -46,8 +46,7 @@ LaunchMode = LaunchMode.SingleInstance)]
             this.g = MauiApplication.Current.Services.GetService(typeof(GlobalData)) as GlobalData;
             this.me = MauiApplication.Current.Services.GetService(typeof(myInfo)) as myInfo;
             me.Idiom = "Phone";
-            var m = Build.Manufacturer.ToLower();
-            me.Manufacturer = (string)m;
+            me.Manufacturer = Build.Manufacturer.ToLower();
 
             g.VIBRATE = Vibrate;
             // Camera permission request code 3 is routed back to takepaper in
@@ -303,7 +302,7 @@ LaunchMode = LaunchMode.SingleInstance)]
                         a2Intent.PutExtra("outputX", "640");
                         a2Intent.PutExtra("outputY", "480");
 
-                        a2Intent.PutExtra("output", uri);
+                        a2Intent.PutExtra(MediaStore.ExtraOutput, uri);
                         this.StartActivityForResult(a2Intent, 101);
                     }
                     else if (requestCode == 200 && file.Length() > 0)
@@ -357,7 +356,7 @@ LaunchMode = LaunchMode.SingleInstance)]
                                 a2Intent.PutExtra("outputX", "1169");
                                 a2Intent.PutExtra("outputY", "827");
 
-                                a2Intent.PutExtra("output", uri);
+                                a2Intent.PutExtra(MediaStore.ExtraOutput, uri);
                                 this.StartActivityForResult(a2Intent, 101);
                             }
                         });
@@ -371,8 +370,8 @@ LaunchMode = LaunchMode.SingleInstance)]
                 switch (requestCode)
                 {
                     case REQUEST_CLASSIC_CODE_SCAN:
-                        // The classic scan UI returns its TorrelioScan under the "SCAN_RESULT" extra.
-                        torrelioScan = data.GetParcelableExtra("SCAN_RESULT") as TorrelioScan;
+                        // The classic scan UI returns its TorrelioScan under the ScanUtil.Result extra.
+                        torrelioScan = data.GetParcelableExtra(Galvorio.Torrelio.Hmsscankit.ScanUtil.Result) as TorrelioScan;
                         break;
                     case 101:
                         {

@@ -105,7 +105,7 @@ namespace punch.Launcher
 				}
 				else if (intent.Action == "com.android.camera.action.CROP")
 				{
-					var output = (Android.Net.Uri)intent.Extras["output"];
+					var output = (Android.Net.Uri)intent.Extras[MediaStore.ExtraOutput];
 					var cropped = 裁剪(intent.Data.Path, (int)intent.Extras["aspectX"], (int)intent.Extras["aspectY"], int.Parse((string)intent.Extras["outputX"]), int.Parse((string)intent.Extras["outputY"]));
 					if (cropped != null)
 					{

@@ -42,7 +42,7 @@ public class CoilInput : ComponentBase
     bool _remaining = true;
     bool iscoil = true;
     bool notcoil = true;
-    DateTime _date = (DateTime)DateTime.Today;
+    DateTime _date = DateTime.Today;
 
 
     /// <summary>

@@ -42,7 +42,7 @@ namespace punch.Razor.Pages.M
             builder.CloseComponent();
 
             builder.OpenComponent<Drawer>(71);
-            builder.AddAttribute(72, "Placement", (Placement)6);
+            builder.AddAttribute(72, "Placement", Placement.MiddleStart);
             builder.AddAttribute(73, "IsBackdrop", true);
             builder.AddAttribute(74, "IsOpen", IsBackdropOpen);
             // Keeps IsBackdropOpen in step when the drawer closes itself, for example through a
@@ -296,7 +296,7 @@ namespace punch.Razor.Pages.M
                         int result = 0;
                         // The code must not already be in corplist. The exception is raised inside
                         // the dialog's save, before validation runs.
-                        if (g.gdata.corplist.ContainsKey((string)mycorp.代码))
+                        if (g.gdata.corplist.ContainsKey(mycorp.代码))
                         {
                             throw new Exception("代码已经占用！");
                         }

@@ -102,7 +102,7 @@ namespace punch.Razor.Pages.Statist
                 if (fcoil.Cut(0) != "")
                 {
                     // Coils follow the same rule, matched against the joined BoxIn entries.
-                    FinishModel[] bycoil = ff.Where(p => string.Join("", p.BoxIn).IndexOf(fcoil.ToUpper()) >= 0).Select(p => p).ToArray();
+                    FinishModel[] bycoil = ff.Where(p => string.Join("", p.BoxIn).IndexOf(fcoil.ToUpper()) >= 0).ToArray();
                     ff.Clear();
                     ff.AddRange(bycoil);
                 }

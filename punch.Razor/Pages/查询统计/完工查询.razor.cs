@@ -149,7 +149,7 @@ namespace punch.Razor.Pages.查询统计
                 {
                     // The coil filter searches the joined BoxIn entries of each model. It runs on
                     // the part-filtered list, so both filters apply together.
-                    var fd=fms.Where(p => string.Join("",p.BoxIn).IndexOf(fcoil.ToUpper()) >= 0).Select(p=>p).ToArray();
+                    var fd=fms.Where(p => string.Join("",p.BoxIn).IndexOf(fcoil.ToUpper()) >= 0).ToArray();
                     fms.Clear();
                     fms.AddRange(fd);
                 }

@@ -53,7 +53,7 @@ namespace punch.Razor.Pages.设置
                             // Assigned through the selectedlibs property, so its removal check
                             // runs here too. The list holds the library names of every cached part
                             // with the same ProductKind and the part's own library, in sorted order.
-                            selectedlibs = g.server.parts.Values.Where(p => p.ProductKind == value.ProductKind).Select(p => p.LibraryName).Select(p => p).Append(value.LibraryName).Distinct().OrderBy(p => p).ToArray();
+                            selectedlibs = g.server.parts.Values.Where(p => p.ProductKind == value.ProductKind).Select(p => p.LibraryName).Append(value.LibraryName).Distinct().OrderBy(p => p).ToArray();
 
                             if (items != null)
                             {
