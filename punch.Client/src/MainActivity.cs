@@ -222,8 +222,7 @@ LaunchMode = LaunchMode.SingleInstance)]
                     me.IsMaui = true;
                     me.IsMobile = true;
                     // The Android ID serves as this device's user ID.
-                    var id = Settings.Secure.GetString(ContentResolver, Settings.Secure.AndroidId);
-                    me.UserId = id;
+                    me.UserId = Settings.Secure.GetString(ContentResolver, Settings.Secure.AndroidId);
                 }
             }
             catch (Exception ex)

@@ -233,20 +233,14 @@ namespace punch.Data
                 }
                 else if (server.libs.Count == 0)
                 {
-                    var data = localStorage.GetItem<ConcurrentDictionary<string, BomPartModel>>("parts");
-                    server.parts = data;
+                    server.parts = localStorage.GetItem<ConcurrentDictionary<string, BomPartModel>>("parts");
                     server.partnames = server.parts.Select(p => p.Value.PartName).Distinct().OrderBy(p => p).ToArray();
-                    var data1 = localStorage.GetItem<ConcurrentDictionary<string, LibraryModel>>("libs");
-                    server.libs = data1;
+                    server.libs = localStorage.GetItem<ConcurrentDictionary<string, LibraryModel>>("libs");
                     server.LibraryName = server.parts.Select(p => p.Value.LibraryName).Distinct().ToArray();
-                    var data2 = localStorage.GetItem<ConcurrentDictionary<string, BomProcInfo>>("procs");
-                    server.procs =data2;
-                    var data3 = localStorage.GetItem<ConcurrentDictionary<string, BomTaskModel>>("bomtask");
-                    server.bomtask = data3;
-                    var data4 = localStorage.GetItem<ConcurrentDictionary<int, MachineModel>>("machines");
-                    server.machines = data4;
-                    var data5 = localStorage.GetItem<ConcurrentDictionary<string, UserInfo>>("users");
-                    server.users =data5;
+                    server.procs = localStorage.GetItem<ConcurrentDictionary<string, BomProcInfo>>("procs");
+                    server.bomtask = localStorage.GetItem<ConcurrentDictionary<string, BomTaskModel>>("bomtask");
+                    server.machines = localStorage.GetItem<ConcurrentDictionary<int, MachineModel>>("machines");
+                    server.users = localStorage.GetItem<ConcurrentDictionary<string, UserInfo>>("users");
                     server.customers = server.parts.Select(p => p.Value.CustomerId).Distinct().OrderBy(p => p).ToArray();
                     server.carkind = server.parts.Select(p => p.Value.CarKind).Distinct().OrderBy(p => p).ToArray();
                     server.LibraryName = server.parts.Select(p => p.Value.LibraryName).Distinct().ToArray();

@@ -299,7 +299,6 @@ namespace punch.Razor.Pages
                 // prefix.
                 if (d.StartsWith("printlabel"))
                 {
-                    string szs = d.Replace("printlabel", "");
                     g.me.IsHome = false;
                     maincontent = (b) =>
                     {

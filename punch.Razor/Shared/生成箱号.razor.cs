@@ -80,7 +80,7 @@ namespace punch.Razor.Shared
                 var data = g.gdata.JsonSerialize(new { box.BoxId, box.BoxKind });
                 // The print result is not checked here, so the callback still fires after a failed
                 // print.
-                var issucess = xp.PrintBoxLabel(printer ,box, data);
+                xp.PrintBoxLabel(printer ,box, data);
                 await Callback.InvokeAsync(box.BoxId);
             }
         }

@@ -272,10 +272,6 @@ namespace punch.Razor.Pages.M
                 g.gdata.haspopup = true;
                 var hidden = new string[] { "入库单", "时间", "部件", "状态", "含税单价", "金额", "重量" };
                 var allitems = Utility.GenerateEditorItems<RegcorpModel>().Where(p => !hidden.Contains(p.Text)).ToArray();
-                foreach (var item in allitems)
-                {
-                    var tempstring = item.GetFieldName();
-                }
                 var option = new BootstrapBlazor.Components.EditDialogOption<RegcorpModel>()
                 {
                     Title = "新建公司",

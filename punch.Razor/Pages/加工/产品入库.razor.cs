@@ -524,8 +524,7 @@ namespace punch.Razor.Pages.加工
             // A blank line choice, or a call made while the gate is closed, leaves the list empty.
             if (finish.LineKind.Cut() != "" && shouldRender)
             {
-                var re = (await g.putAsync<PlanTaskModel[]>("产品入库待完工", finish));
-                tasks = re;
+                tasks = await g.putAsync<PlanTaskModel[]>("产品入库待完工", finish);
             }
             else
             {
@@ -533,8 +532,7 @@ namespace punch.Razor.Pages.加工
             }
             // Finished bundles are fetched for the date on every call, even when the task list is
             // not.
-            var ds = await g.putAsync<Dictionary<string, Dictionary<string, int>>>("产品入库已完成卷", date);
-            已完成卷 = ds;
+            已完成卷 = await g.putAsync<Dictionary<string, Dictionary<string, int>>>("产品入库已完成卷", date);
             // Closes the gate so later calls do not fetch the task list until a date or line is
             // chosen again.
             shouldRender = false;

@@ -399,11 +399,9 @@ namespace punch.Razor.Pages.加工
         {
             // The label list is loaded first because the photo query paths are built from each
             // label's 编号. A finish with no labels sends an empty path array.
-            var data = await g.putAsync<产品Model[]>("产品入库标签组件获取标签列表", finish.FinishId);
-            productlist = data;
+            productlist = await g.putAsync<产品Model[]>("产品入库标签组件获取标签列表", finish.FinishId);
             //加载产品图片
-            var lots = await g.putAsync<Dictionary<string, string[]>>("产品入库标签图片文件名", productlist.Select(p => $"lots/{g.me.CorpId}/{p.编号}/").ToArray());
-            图片 = lots;
+            图片 = await g.putAsync<Dictionary<string, string[]>>("产品入库标签图片文件名", productlist.Select(p => $"lots/{g.me.CorpId}/{p.编号}/").ToArray());
             // Going through InvokeAsync puts the refresh on the renderer's context, because the
             // awaits above may resume elsewhere.
             await InvokeAsync(StateHasChanged);

@@ -62,8 +62,7 @@ namespace punch.Razor.Pages.加工
                 {
                     // The list is keyed by the current user and finish.CreateTime, so each user
                     // sees only their own moves for the chosen day.
-                    StockIOModel[] mio = await g.putAsync<StockIOModel[]>("移库已移库", new ac<string, DateTime>(g.me.UserId, finish.CreateTime));
-                    myio = mio;
+                    myio = await g.putAsync<StockIOModel[]>("移库已移库", new ac<string, DateTime>(g.me.UserId, finish.CreateTime));
                     StateHasChanged();
                 });
             }
@@ -510,8 +509,7 @@ namespace punch.Razor.Pages.加工
         {
             // The user's moves, the movable source stock and the target stock are reloaded in
             // turn; the page re-renders once after all three requests.
-            StockIOModel[] mio = await g.putAsync<StockIOModel[]>("移库已移库", new ac<string, DateTime>(g.me.UserId, finish.CreateTime));
-            myio = mio;
+            myio = await g.putAsync<StockIOModel[]>("移库已移库", new ac<string, DateTime>(g.me.UserId, finish.CreateTime));
 
             BoxModel[] box = await g.putAsync<BoxModel[]>("移库可移出", null);
             可移出 = box;

@@ -29,8 +29,7 @@ namespace punch.Razor.Pages.加工
                     // Setting the date reloads the full-inspection line's bookings for that day.
                     // The reload runs asynchronously inside InvokeAsync, so the list refreshes
                     // after the setter has already returned.
-                    var res = await g.putAsync<FinishModel[]>("无计划加工入库清单", new ad<string, DateTime>("全检线", finish.CreateTime));
-                    this.finished = res;
+                    this.finished = await g.putAsync<FinishModel[]>("无计划加工入库清单", new ad<string, DateTime>("全检线", finish.CreateTime));
                     this.StateHasChanged();
                 });
 
@@ -83,8 +82,7 @@ namespace punch.Razor.Pages.加工
 
             }
 
-            var his = await g.putAsync<FinishModel[]>("无计划加工入库清单", new ad<string, DateTime>("全检线", finish.CreateTime));
-            finished = his;
+            finished = await g.putAsync<FinishModel[]>("无计划加工入库清单", new ad<string, DateTime>("全检线", finish.CreateTime));
         }
 
         /// <summary>

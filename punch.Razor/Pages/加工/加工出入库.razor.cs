@@ -142,8 +142,7 @@ namespace punch.Razor.Pages.加工
                     }
                     else
                     {
-                        var re = await g.putAsync<punch.ClassLib.FinishModel[]>("外加工入库清单", new aq<string, DateTime>(finish.TaskId,finish.CreateTime));
-                        finished = re;
+                        finished = await g.putAsync<punch.ClassLib.FinishModel[]>("外加工入库清单", new aq<string, DateTime>(finish.TaskId,finish.CreateTime));
                         StateHasChanged();
                     }
                 }
@@ -245,8 +244,7 @@ namespace punch.Razor.Pages.加工
         {
             await base.OnInitializedAsync();
 
-            var re3 = await g.putAsync<punch.ClassLib.协力社[]>("协力社列表");
-            olibs = re3;
+            olibs = await g.putAsync<punch.ClassLib.协力社[]>("协力社列表");
             tlib = olibs.Select(p => p.简称).ToArray();
 
             // Raw material, scrap and auxiliary stock are excluded from allparts.
@@ -260,12 +258,9 @@ namespace punch.Razor.Pages.加工
         /// </summary>
         async Task filldata()
         {
-            punch.ClassLib.BoxModel[] re = await g.putAsync<punch.ClassLib.BoxModel[]>("加工出库待加工");
-            allbox = re;
-            var re2 = await g.putAsync<punch.ClassLib.StockIOModel[]>("加工出库已出库", new ac<string, DateTime>(g.me.UserId, finish.CreateTime));
-            myio = re2;
-            var res = await g.putAsync<punch.ClassLib.BoxModel[]>("加工出库在外库");
-            boxes = res;
+            allbox = await g.putAsync<punch.ClassLib.BoxModel[]>("加工出库待加工");
+            myio = await g.putAsync<punch.ClassLib.StockIOModel[]>("加工出库已出库", new ac<string, DateTime>(g.me.UserId, finish.CreateTime));
+            boxes = await g.putAsync<punch.ClassLib.BoxModel[]>("加工出库在外库");
 
             await InvokeAsync(StateHasChanged);
         }
@@ -324,8 +319,7 @@ namespace punch.Razor.Pages.加工
                 finish.ProcId = "";
                 finish.Finishes = new List<punch.ClassLib.FinishItem>() { new punch.ClassLib.FinishItem() { ProcPartId = e.ProcPartId, Quantity = e.Quantity, Scale = 1 } };
 
-                var re2 = await g.putAsync<punch.ClassLib.FinishModel[]>("外加工入库清单", new aq<string, DateTime>(finish.TaskId, finish.CreateTime));
-                finished = re2;
+                finished = await g.putAsync<punch.ClassLib.FinishModel[]>("外加工入库清单", new aq<string, DateTime>(finish.TaskId, finish.CreateTime));
 
                 is加工入库 = true;
                 StateHasChanged();

@@ -223,7 +223,7 @@ public partial class 原料入库 : ComponentBase
                     // sends only the pack number.
                     if (selected != null && await g.js.InvokeAsync<bool>("zz.confirm", "确认删除", "警告"))
                     {
-                        var v = await g.putAsync<int>("原料删除", selected.PackNo);
+                        await g.putAsync<int>("原料删除", selected.PackNo);
                         filldata();
                     }
                     return;

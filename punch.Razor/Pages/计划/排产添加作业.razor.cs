@@ -78,8 +78,7 @@ public partial class 排产添加作业
                 {
                     // Only the first input part is used to query available coils.
                     var l = proc.PartIn.First().Key;
-                    var d = await g.putAsync<BomCoil[]>("排产可用原料", l);
-                    可用原料 = d;
+                    可用原料 = await g.putAsync<BomCoil[]>("排产可用原料", l);
                     await InvokeAsync(StateHasChanged);
                 }
     }
@@ -89,8 +88,7 @@ public partial class 排产添加作业
         await base.OnInitializedAsync();
         // A task that already has a process counts as an edit.
         isedit = 作业.ProcId.Cut() != "";
-        var o = await g.putAsync<协力社[]>("协力社列表",null);
-        olibs = o;
+        olibs = await g.putAsync<协力社[]>("协力社列表",null);
         作业.Status = "取消";
 
         foreach (var proc in g.server.procs.Values.Where(p => p.LineKind == 生产线))

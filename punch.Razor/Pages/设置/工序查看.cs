@@ -112,8 +112,7 @@ namespace punch.Razor.Pages.设置
                 proc = null;
                 // The server returns the process route for the picked part. It replaces tasks only
                 // on success.
-                var app = await g.putAsync<BomTaskModel>("工序查看", mm);
-                tasks = app;
+                tasks = await g.putAsync<BomTaskModel>("工序查看", mm);
 
                 await Task.CompletedTask;
             }

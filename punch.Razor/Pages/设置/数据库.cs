@@ -216,8 +216,7 @@ namespace punch.Razor.Pages.设置
 
         async Task fillcorp()
         {
-            var r = await g.putAsync<punch.Data.myInfo[]>("公司列表", null);
-            corplist = r;
+            corplist = await g.putAsync<punch.Data.myInfo[]>("公司列表", null);
             await InvokeAsync(StateHasChanged);
 
         }

@@ -53,11 +53,9 @@ namespace punch.Razor.Pages.辅料
             // On phones the list is hidden after a pick to give the detail panel room.
             if (g.me.Idiom == "Phone") { showpartlist = false; }
             selected = e;
-            var f = await g.putAsync<BoxModel[]>("辅料箱号", selected);
-            boxes = f;
+            boxes = await g.putAsync<BoxModel[]>("辅料箱号", selected);
 
-            var r = await g.putAsync<StockIOModel[]>("辅料出入", selected);
-            iolist = r;
+            iolist = await g.putAsync<StockIOModel[]>("辅料出入", selected);
             // Distinct calendar days, newest first; the markup splits each day into 入库 rows and
             // every other kind.
             dates = iolist.Select(p => p.Time.Date).Distinct().OrderByDescending(p => p).ToArray();

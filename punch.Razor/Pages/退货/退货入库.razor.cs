@@ -36,8 +36,7 @@ namespace punch.Razor.Pages.退货
         private async Task inputclicked()
         {
             n.ProcPartId = selected;
-            var r = await g.putAsync<StockIOModel[]>("退货列表", selected);
-            iolist = r;
+            iolist = await g.putAsync<StockIOModel[]>("退货列表", selected);
             n.Worker = g.me.NickName;
             await g.putAsync<int>("退货入库", n);
             // Reload so the new return shows in the list.

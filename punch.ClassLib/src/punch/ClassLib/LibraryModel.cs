@@ -29,8 +29,7 @@ namespace punch.ClassLib
                 double t = 10;
                 // Three "x y" points forming a 10-unit triangle at the bottom-right corner. With
                 // the defaults this is "140 200,150 200,150 190".
-                string ox = $"{X + Width - t} {Y + Height},{X + Width} {Y + Height},{X + Width} {Y + Height - t}";
-                return ox;
+                return $"{X + Width - t} {Y + Height},{X + Width} {Y + Height},{X + Width} {Y + Height - t}";
             }
         }
         [NotMapped]
