@@ -45,7 +45,7 @@ public partial class UploadPhoto : ComponentBase
             }
             else
             {
-                g.put<int>("dbgetbykey",new ap< string, string>("不良图片", pic.文件名));
+                g.put<int>("dbdel",new ap< string, string>("不良图片", pic.文件名));
                 g.toast.Error("保存失败！", "", true);
             }
         }

@@ -45,8 +45,16 @@ namespace COSXML
         public CosResult PutObject(PutObjectRequest request)
         {
             if (request.data == null) throw new CosClientException("InvalidArgument: data = null");
-            Directory.CreateDirectory(Path.GetDirectoryName(file(request)));
-            File.WriteAllBytes(file(request), request.data);
+            try
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(file(request)));
+                File.WriteAllBytes(file(request), request.data);
+            }
+            catch (IOException e)
+            {
+                // The store cannot be reached, as a failed request is reported to the caller.
+                throw new CosClientException(e.Message);
+            }
             return new CosResult { httpMessage = "OK" };
         }
 

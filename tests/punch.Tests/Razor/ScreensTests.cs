@@ -3,6 +3,7 @@ using System.Reflection;
 using System.Text.RegularExpressions;
 using BootstrapBlazor.Components;
 using hyData;
+using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Web;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
@@ -12,6 +13,7 @@ using punch.ClassLib;
 using punch.Data;
 using punch.Razor.Pages.加工;
 using punch.Razor.Pages.出库;
+using punch.Razor.Shared;
 using Xunit;
 
 namespace punch.Tests.Razor;
@@ -51,12 +53,13 @@ public class ScreensTests
         public ValueTask<T> InvokeAsync<T>(string identifier, CancellationToken cancellationToken, object[] args) => throw new NotSupportedException(identifier);
     }
 
-    [Fact]
-    public async Task 产品入库_交出任务_作业页按任务填写_返回键回到产品入库()
+    /// <summary>
+    /// The services as MauiProgram composes them, for the demo company's phone; made, when given, makes the components.
+    /// </summary>
+    static ServiceProvider 服务(HttpMessageHandler server, IComponentActivator made = null)
     {
-        // The services as MauiProgram composes them; the server answers every call with an empty list.
         var s = new ServiceCollection().AddLogging().AddSingleton<IConfiguration>(new ConfigurationBuilder().Build());
-        s.AddSingleton(new HttpClient(new Data.grClientTests.Answer(r => new(HttpStatusCode.OK) { Content = new StringContent("[]") })) { BaseAddress = new Uri("http://api.test/") });
+        s.AddSingleton(new HttpClient(server) { BaseAddress = new Uri("http://api.test/") });
         s.AddBootstrapBlazor();
         s.AddSingleton<ILocalStorageService, LocalStorageService>();
         s.AddSingleton<MyToast>();
@@ -64,13 +67,22 @@ public class ScreensTests
         s.AddSingleton<GlobalData>();
         s.AddSingleton<ServerData>();
         s.AddSingleton<XPrint>();
-        s.AddSingleton(new myInfo { Idiom = "Phone", UserId = "u1" });
+        s.AddSingleton(new myInfo { Idiom = "Phone", UserId = "u1", CorpId = "fenvevex" });
         s.AddSingleton<代码>();
         s.AddTransient<grClient>();
         s.AddSingleton<IJSRuntime, NoJS>();
+        if (made != null) s.AddSingleton(made);
         var sp = s.BuildServiceProvider();
+        sp.GetService<GlobalData>().serverdata["fenvevex"] = sp.GetService<ServerData>();
+        return sp;
+    }
+
+    [Fact]
+    public async Task 产品入库_交出任务_作业页按任务填写_返回键回到产品入库()
+    {
+        // The server answers every call with an empty list.
+        var sp = 服务(new Data.grClientTests.Answer(r => new(HttpStatusCode.OK) { Content = new StringContent("[]") }));
         var sd = sp.GetService<ServerData>();
-        sp.GetService<GlobalData>().serverdata["fenvevex"] = sd;
         sd.parts["P2"] = new BomPartModel { ProcPartId = "P2", PartName = "支架成品" };
         sd.procs["T1"] = new BomProcInfo { ProcId = "T1", LineKind = "冲压线", PartIn = new() { ["P1"] = 1 }, PartOut = new() { ["P2"] = 2 } };
         sd.machines[7] = new MachineModel { MachineId = 7, LineKind = "冲压线", LineName = "7号机" };
@@ -105,17 +117,19 @@ public class ScreensTests
         Assert.Contains("value=\"2024-05-03\"", html);
     }
 
+    static Data.grClientTests.Answer 应答(List<gRequest> sent, Func<string, string, string> answer) => new(r =>
+    {
+        var re = System.Text.Json.JsonSerializer.Deserialize<gRequest>(r.Content.ReadAsStringAsync().Result);
+        lock (sent) sent.Add(re);
+        return new(HttpStatusCode.OK) { Content = new StringContent(answer(re.Method, re.Data)) };
+    });
+
     /// <summary>
     /// A client whose server answers answer(method, data) and keeps each request it is sent.
     /// </summary>
     static grClient 客户端(List<gRequest> sent, Func<string, string, string> answer)
     {
-        var http = new HttpClient(new Data.grClientTests.Answer(r =>
-        {
-            var re = System.Text.Json.JsonSerializer.Deserialize<gRequest>(r.Content.ReadAsStringAsync().Result);
-            lock (sent) sent.Add(re);
-            return new(HttpStatusCode.OK) { Content = new StringContent(answer(re.Method, re.Data)) };
-        })) { BaseAddress = new Uri("http://api.test/") };
+        var http = new HttpClient(应答(sent, answer)) { BaseAddress = new Uri("http://api.test/") };
         var gdata = new GlobalData(new 代码());
         gdata.serverdata["c1"] = new ServerData(gdata);
         return new grClient(new ServiceCollection().AddSingleton(http).BuildServiceProvider(), gdata, null, new myInfo { UserId = "u1", CorpId = "c1" }, null, null);
@@ -175,5 +189,32 @@ public class ScreensTests
         page.GetType().GetMethod("createlabelcallback", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, [new 添加标签 { ProcPartId = "FA01", 数量 = 5, 库位 = "打磨库" }]);
 
         Assert.Equal("auxmove", Assert.Single(sent).Method);
+    }
+
+    [Fact]
+    public void 不良照片_存储写不进时撤回照片记录()
+    {
+        var sent = new List<gRequest>();
+        var sp = 服务(应答(sent, (m, d) => "1"));
+        var page = new UploadPhoto { lot = new 产品Model { 编号 = "L1" }, photo = "data:image/png;base64,iVBORw0K" };
+        注入(page, sp.GetService<grClient>());
+        const BindingFlags np = BindingFlags.NonPublic | BindingFlags.Instance;
+        typeof(UploadPhoto).GetProperty("qq", np).SetValue(page, sp.GetService<qcloud>());
+        // A file where the object store's folder should be, so the photo cannot be written.
+        var blocked = Path.GetTempFileName();
+        Environment.SetEnvironmentVariable("PUNCH_COS_DIR", blocked);
+        try
+        {
+            typeof(UploadPhoto).GetMethod("doupload", np).Invoke(page, null);
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("PUNCH_COS_DIR", null);
+            File.Delete(blocked);
+        }
+
+        Assert.Equal(["dbadd", "dbdel"], sent.Select(r => r.Method));
+        var name = System.Text.Json.JsonDocument.Parse(sent[0].Data).RootElement.GetProperty("v").GetProperty("文件名").GetString();
+        Assert.Equal(new ap<string, string>("不良图片", name), System.Text.Json.JsonSerializer.Deserialize<ap<string, string>>(sent[1].Data));
     }
 }
