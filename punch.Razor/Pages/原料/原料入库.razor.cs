@@ -84,9 +84,9 @@ public partial class 原料入库 : ComponentBase
         allcoils = allcoils ?? new BomCoil[0];
         foreach (var item in allcoils)
         {
-            // Indexes parts directly, so a record whose ProcPartId is not a loaded part throws
-            // here.
-            item.PartName = g.server.parts[item.ProcPartId].ProductKind;
+            // A record whose ProcPartId is not a loaded part keeps the PartName it came with.
+            if (item.ProcPartId != null && g.server.parts.TryGetValue(item.ProcPartId, out var part))
+                item.PartName = part.ProductKind;
         }
         // Virtualize only re-reads Items on render, so the refresh is followed by StateHasChanged
         // through InvokeAsync because this may resume off the render thread.
@@ -102,10 +102,13 @@ public partial class 原料入库 : ComponentBase
             {
                 case "new":
                 {
-                    // Reusing the selected record keeps its field values as a template for the
+                    // A copy of the selected record keeps its field values as a template for the
                     // next entry; only the pack number is cleared so it must be typed anew.
                     if (selected != null)
+                    {
+                        selected = Utility.Clone(selected);
                         selected.PackNo = "";
+                    }
                     else
                         selected = new BomCoil();
                     var hidden = new string[] { "原材信息编号", "FinishTime", "PartName", "CustomerId", "CarKind", "TaskId", "PartName", "Grade", "Thick", "Width", "Length", "Contract", "Standard", "Product", "InTime", "钢卷号" };

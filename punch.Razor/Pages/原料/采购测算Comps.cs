@@ -149,7 +149,7 @@ namespace punch.Razor.Pages.原料
                 row.AddContent(63, $"{m.InTime:yyyy年MM月dd日}");
                 row.CloseElement();
                 row.OpenElement(65, "td");
-                row.AddContent(66, g.server.parts[m.ProcPartId].ProductKind ?? "");
+                row.AddContent(66, m.ProcPartId != null && g.server.parts.TryGetValue(m.ProcPartId, out var 部件) ? 部件.ProductKind : "");
                 row.CloseElement();
                 row.OpenElement(68, "td");
                 row.AddAttribute(69, "class", "text-end");

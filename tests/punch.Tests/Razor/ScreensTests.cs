@@ -13,6 +13,7 @@ using punch.ClassLib;
 using punch.Data;
 using punch.Razor.Pages.加工;
 using punch.Razor.Pages.出库;
+using punch.Razor.Pages.原料;
 using punch.Razor.Shared;
 using Xunit;
 
@@ -189,6 +190,41 @@ public class ScreensTests
         page.GetType().GetMethod("createlabelcallback", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, [new 添加标签 { ProcPartId = "FA01", 数量 = 5, 库位 = "打磨库" }]);
 
         Assert.Equal("auxmove", Assert.Single(sent).Method);
+    }
+
+    /// <summary>
+    /// Keeps every component the renderer makes.
+    /// </summary>
+    class 组件 : IComponentActivator
+    {
+        public readonly List<IComponent> 已建 = [];
+        public IComponent CreateInstance(Type componentType)
+        {
+            var c = (IComponent)Activator.CreateInstance(componentType);
+            已建.Add(c);
+            return c;
+        }
+    }
+
+    [Fact]
+    public async Task 原料入库_未载入零件的卷不挡列表_添加取消后所选卷不变()
+    {
+        var made = new 组件();
+        var sp = 服务(应答([], (m, d) => m == "原料入库当日" ? "[{\"PackNo\":\"A1\",\"ProcPartId\":\"P9\"},{\"PackNo\":\"B2\",\"ProcPartId\":\"P1\"}]" : "[]"), made);
+        sp.GetService<ServerData>().parts["P1"] = new BomPartModel { ProcPartId = "P1", CustomerId = "华东汽车", CarKind = "K2", PartName = "卷料", LibraryName = "原材料库" };
+        await using var renderer = new HtmlRenderer(sp, sp.GetService<ILoggerFactory>());
+        await renderer.Dispatcher.InvokeAsync(() => renderer.RenderComponentAsync<原料入库>());
+        var page = made.已建.OfType<原料入库>().Single();
+        const BindingFlags np = BindingFlags.NonPublic | BindingFlags.Instance;
+        typeof(原料入库).GetField("ff", np).SetValue(page, "卷料");
+        BomCoil[] found() => (BomCoil[])typeof(原料入库).GetProperty("fcoils", np).GetValue(page);
+        for (var i = 0; i < 100 && found().Length == 0; i++) await Task.Delay(50);
+        var coil = Assert.Single(found());
+
+        typeof(原料入库).GetField("selected", np).SetValue(page, coil);
+        await renderer.Dispatcher.InvokeAsync(() => 调用(page, "toolbarclicked", "new"));
+
+        Assert.Equal("B2", coil.PackNo);
     }
 
     [Fact]
