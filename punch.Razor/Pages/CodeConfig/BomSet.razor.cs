@@ -228,7 +228,8 @@ namespace punch.Razor.Pages.CodeConfig
                                     .Select(a => new punch.ClassLib.StockTreeList()
                                     {
                                         ProcPartId = a.ProcPartId,
-                                        PartName = a.PartName
+                                        PartName = a.PartName,
+                                        Quantity = a.Quantity
                                     }).ToDictionary(v => v.ProcPartId)
                                 }).ToDictionary(d => d.Carkind)
                             });

@@ -66,7 +66,8 @@ namespace punch.Razor.Pages.设置
                         list = fparts.Where(h => h.CustomerId == g.Key.CustomerId && h.CarKind == c).Select(a => new StockTreeList()
                         {
                             ProcPartId = a.ProcPartId,
-                            PartName = a.PartName
+                            PartName = a.PartName,
+                            Quantity = a.Quantity
                         }).ToDictionary(v => v.ProcPartId),
                     }).ToDictionary(d => d.Carkind),
                 }).ToArray();

@@ -253,4 +253,17 @@ public class ScreensTests
         var name = System.Text.Json.JsonDocument.Parse(sent[0].Data).RootElement.GetProperty("v").GetProperty("文件名").GetString();
         Assert.Equal(new ap<string, string>("不良图片", name), System.Text.Json.JsonSerializer.Deserialize<ap<string, string>>(sent[1].Data));
     }
+
+    [Fact]
+    public void 工序查看_零件行带零件数量()
+    {
+        var g = 客户端([], (m, d) => "[]");
+        g.server.parts["LP02"] = new BomPartModel { ProcPartId = "LP02", CustomerId = "北方汽车", CarKind = "C3", PartName = "卡扣", LibraryName = "完成品库", Quantity = 3 };
+        var page = new punch.Razor.Pages.设置.工序查看();
+        注入(page, g);
+
+        var trees = (List<StockTree>)page.GetType().GetProperty("flist", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page);
+
+        Assert.Equal(3, Assert.Single(trees).CarKind["C3"].list["LP02"].Quantity);
+    }
 }
