@@ -403,9 +403,9 @@ namespace punch.Data
             List<string> r = new List<string>();
             try
             {
-                // Parts that stop at this first level are never collected, so a part with no
-                // producing step gives an empty result.
+                // A part with no producing step is its own top part.
                 var level = 上级部件(parts);
+                r.AddRange(level.stop);
                 // The walk ends only when no part at the current level has a producing step, so it
                 // assumes the BOM chain never loops back.
                 while (level.up.Length > 0)

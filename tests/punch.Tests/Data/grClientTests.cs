@@ -111,6 +111,7 @@ public class grClientTests
         Assert.Equal(["B"], up);
         Assert.Equal(["R"], stop);
         Assert.Equal(["R"], g.顶级部件("C"));
+        Assert.Equal(["R"], g.顶级部件("R"));
         // The producers of B and what is before it, and every step that takes its raw material.
         Assert.Equal(["P1", "P2", "P4"], g.相关工程("B").Order());
     }
