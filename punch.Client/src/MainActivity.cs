@@ -156,9 +156,9 @@ LaunchMode = LaunchMode.SingleInstance)]
             }
             intent.AddFlags(ActivityFlags.GrantReadUriPermission);
             intent.AddFlags(ActivityFlags.GrantWriteUriPermission);
-            // Above API 24 a FileProvider content URI is handed to the camera; the authority
+            // From API 24 on a FileProvider content URI is handed to the camera; the authority
             // string must match the provider declared for this package.
-            if ((int)Build.VERSION.SdkInt > 24)
+            if ((int)Build.VERSION.SdkInt >= 24)
             {
                 uri = AndroidX.Core.Content.FileProvider.GetUriForFile(this, "cn.belremex022.punch.fileProvider", file);
             }
@@ -183,7 +183,7 @@ LaunchMode = LaunchMode.SingleInstance)]
             }
             intent.AddFlags(ActivityFlags.GrantReadUriPermission);
             intent.AddFlags(ActivityFlags.GrantWriteUriPermission);
-            if ((int)Build.VERSION.SdkInt > 24)
+            if ((int)Build.VERSION.SdkInt >= 24)
             {
                 uri = AndroidX.Core.Content.FileProvider.GetUriForFile(this, "cn.belremex022.punch.fileProvider", file);
             }
