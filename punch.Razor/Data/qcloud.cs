@@ -23,7 +23,7 @@ public class qcloud
         long durationSecond = 600;
         string secretId = "<SecretId>";
         string secretKey = "<SecretKey>";
-        CosXmlConfig config = new CosXmlConfig.Builder().IsHttps(false).SetRegion(region).SetDebugLog(false).Build();
+        CosXmlConfig config = new CosXmlConfig.Builder().IsHttps(true).SetRegion(region).SetDebugLog(false).Build();
         QCloudCredentialProvider cosCredentialProvider = new DefaultQCloudCredentialProvider(secretId, secretKey, durationSecond);
         this.cosXml = new CosXmlServer(config, cosCredentialProvider);//，CosXmlServer对象实例
     }
